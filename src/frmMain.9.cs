@@ -1,0 +1,77 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.IO;
+
+namespace JPEG_Manipulator
+{
+	/// <summary>
+	/// Summary description for frmMain.
+	/// </summary>
+	public partial class frmMain : System.Windows.Forms.Form
+	{
+		private int[] SizeOfHuffman = new int[8];
+		private int[] SizeOfQuantizer = new int[4];
+		private int[] SizeOfAppData = new int[10];//Max of 10 "AppData" Files
+
+		public frmMain()
+		{
+			//
+			// Required for Windows Form Designer support
+			//
+			InitializeComponent();
+
+			// Runs after InitializeComponent so the form's controls already exist.
+			ISEConstructor();
+		}
+
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			if( disposing )
+			{
+				if (components != null) 
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+        private void CreateISEImage()
+        {
+            // GENERATE THE MANIPULATED IMAGE FILE:
+            if (!LoadingInterface)
+            {
+                // Runs only once the interface has finished loading; otherwise it warns and
+                // changes nothing. If the build fails, the old images stay shown and nothing is
+                // written.
+                if (CreateManipulatedPicture(ref NewData))
+                {
+                    // DISPOSE OF OLD IMAGES:
+                    if (ISE != null)
+                    {
+                        // The old images must be released before the new file is written, since
+                        // writing may replace the file they were loaded from.
+                        ISE.Dispose();
+                        ISE = null;
+                        // ISEsmall is disposed whenever ISE is not null, so the two must be set
+                        // together.
+                        ISEsmall.Dispose();
+                        ISEsmall = null;
+                    }
+
+                    // SAVE THE FILE:
+                    WriteFile(ref NewData);
+
+                    // DISPLAY THE NEW FILE:
+                    UpdateManipulatedPicture(txtManipulatedFile.Text.Trim());
+                }
+            }
+            else
+                ShowWarning("The interface is STILL being loaded, you cannot create a new file until load has finished.", "Cannot Create New File!");
+        }
+    }
+}
