@@ -736,7 +736,7 @@ namespace JPEG_Manipulator
 					e.Message == "A generic error occurred in GDI+." ||
 					e.Source == "System.Drawing")
 				{
-					OriginalFilePath = ProgramDirectory + @"\default_bad.jpg";
+					OriginalFilePath = Path.Combine(ProgramDirectory, "default_bad.jpg");
 					LoadPicture(OriginalFilePath, OriginalFilePath);
 				}
 				else

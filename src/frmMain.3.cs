@@ -157,7 +157,7 @@ namespace JPEG_Manipulator
 					{
 						// GDI+ could not decode the file, so a placeholder image from the program
 						// directory is shown instead.
-						string file = ProgramDirectory + "\\default_bad.jpg";
+						string file = Path.Combine(ProgramDirectory, "default_bad.jpg");
 						LoadPicture(file,file);
 					}
 						// or an exception we wern't expecting
@@ -224,7 +224,7 @@ namespace JPEG_Manipulator
 					if (ex.Message == "Invalid parameter used." || 
 						ex.Message == "A generic error occurred in GDI+." ||
 						ex.Source == "System.Drawing")
-					   UpdateManipulatedPicture(ProgramDirectory+"\\default_bad.jpg");
+					   UpdateManipulatedPicture(Path.Combine(ProgramDirectory, "default_bad.jpg"));
 					else
 					{
 						// OK reloads the original file path from the text box, and Cancel falls
@@ -232,7 +232,7 @@ namespace JPEG_Manipulator
 						if (ShowWarning("An Exception Occured!\n\nThe Manipulator Failed to Load the File properly.\n\nException Message: " +ex.Message + "\n\n" + ex.ToString() +"\n\nDo you want to reload the original picture?", "An Exception Occured!"))
 							UpdateManipulatedPicture(txtOriginalFile.Text.Trim());
 						else
-							UpdateManipulatedPicture(ProgramDirectory+"\\default_bad.jpg");
+							UpdateManipulatedPicture(Path.Combine(ProgramDirectory, "default_bad.jpg"));
 					}
 				}
 			}

@@ -1197,7 +1197,7 @@ namespace JPEG_Manipulator
 			{
 				if (ex.Message == "Invalid parameter used." || ex.Message == "A generic error occurred in GDI+." || ex.Source == "System.Drawing")
 				{
-					string	szPath	= ProgramDirectory + "\\default_bad.jpg";
+					string	szPath	= System.IO.Path.Combine(ProgramDirectory, "default_bad.jpg");
 					LoadPicture(szPath, szPath);
 				}
 				else

@@ -36,6 +36,25 @@ namespace JPEG_Manipulator
         }
 
         /// <summary>
+        /// The inverse of SetCharValues: takes two hex characters, the high and low four bits, and returns the byte they spell.
+        /// For example 'f','f' gives 255 and 'b','7' gives 183.  A character that is not a hex digit counts as 0.
+        /// </summary>
+        private byte SetByteValue(char HighBits, char LowBits)
+        {
+            int HighValue = this.IsValidHex(HighBits) ? Uri.FromHex(HighBits) : 0;
+            int LowValue = this.IsValidHex(LowBits) ? Uri.FromHex(LowBits) : 0;
+            return (byte)(HighValue * 16 + LowValue);
+        }
+
+        /// <summary>
+        /// True for a hex digit, '0'-'9', 'a'-'f' or 'A'-'F', since the boxes hold typed text.
+        /// </summary>
+        private bool IsValidHex(char Digit)
+        {
+            return Uri.IsHexDigit(Digit);
+        }
+
+        /// <summary>
         /// This is a generic method that takes an integer and returns a character based on its value.  This mapping is clearly depicted in the source.
         /// </summary>
         private char Convert(int Value)

@@ -40,6 +40,28 @@ namespace JPEG_Manipulator
 			base.Dispose( disposing );
 		}
 
+		/// <summary>
+		/// The main entry point for the application.
+		/// </summary>
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new frmMain());
+		}
+
+		private void frmMain_Load(object sender, System.EventArgs e)
+		{
+			// The splash stays up until the first tick of timerSplash.
+			SplashScreen = new frmSplash();
+			SplashScreen.Show();
+		}
+
+		private void timerSplash_Tick(object sender, System.EventArgs e)
+		{
+			SplashScreen.Close();
+			timerSplash.Stop();
+		}
+
         private void CreateISEImage()
         {
             // GENERATE THE MANIPULATED IMAGE FILE:

@@ -467,6 +467,7 @@ namespace JPEG_Manipulator {
       this.btnSavePicture.Size = new System.Drawing.Size(88, 24);
       this.btnSavePicture.TabIndex = 7;
       this.btnSavePicture.Text = "Save Picture";
+      this.btnSavePicture.Click += new System.EventHandler(this.btnUpdate_Click);
       // btnLoadPicture
       this.btnLoadPicture.Location = new System.Drawing.Point(776, 128);
       this.btnLoadPicture.Name = "btnLoadPicture";
