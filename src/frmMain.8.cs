@@ -1320,6 +1320,8 @@ namespace JPEG_Manipulator
 											Loading.Dispose();
 											return false;
 										}
+										i++;
+										i++;
 										//write out all the characters to the file
 										for(int ff = 0; ff < txtComments.Text.Length; ff++){
 											char tt = txtComments.Text[ff];

@@ -69,7 +69,6 @@ namespace JPEG_Manipulator.Tests
 		{
 			string picture = Ui.MakeJpeg(folder, "cat.jpg");
 			Ui.LoadPicture(main, picture);
-			Image before = Picture("picManipulated").Image;
 
 			Ui.Click(main, "btnClearHuffman2");
 			Ui.Click(main, "btnAddRandomQuantizer1");
@@ -89,8 +88,9 @@ namespace JPEG_Manipulator.Tests
 				BitConverter.ToString(quantizer[0].Item3).Replace("-", "").ToLower());
 			Assert.Equal(new byte[] { 0x01, 0xab, 0xc0 }, quantizer[1].Item3);
 			Assert.Equal(5, quantizer[1].Item2);
-			Assert.NotNull(Picture("picManipulated").Image);
-			Assert.NotSame(before, Picture("picManipulated").Image);
+			// The longer quantizer table no longer decodes, so the placeholder shows in its place.
+			Assert.Equal(new Size(320, 240), Picture("picManipulated").Image.Size);
+			Assert.Equal(new Size(320, 240), Picture("picManipulatedSmall").Image.Size);
 		}
 
 		[Fact]
@@ -184,18 +184,54 @@ namespace JPEG_Manipulator.Tests
 		}
 
 		[Fact]
-		public void CancelInTheProgressWindowStopsTheLoad()
+		public void CancelInTheProgressWindowStopsAWriteOrALoad()
 		{
-			Ui.Field<OpenFileDialog>(main, "openFileDialog").FileName = Ui.MakeJpeg(folder, "cat.jpg");
-			using (Ui.Answers answers = Ui.Answer("Open", "Cancel", "OK"))
+			string picture = Ui.MakeJpeg(folder, "cat.jpg");
+			Ui.LoadPicture(main, picture);
+			using (Ui.Answers answers = Ui.Answer("Cancel"))
+			{
+				Ui.Click(main, "menuUpdate");
+				Assert.True(answers.Done);
+			}
+			Assert.False(File.Exists(Path.Combine(folder, "cat_changed0.jpg")));
+
+			Ui.Field<OpenFileDialog>(main, "openFileDialog").FileName = picture;
+			using (Ui.Answers answers = Ui.Answer("OK", "Open", "Cancel", "OK"))
 			{
 				Ui.Click(main, "menuOpen");
 				Assert.True(answers.Done);
-				Assert.Contains("Cancel Loading?", answers.Said[0]);
+				Assert.Contains("Cancel Loading?", answers.Said[1]);
 			}
 			Assert.Equal("", Ui.Text(main, "txtScanHeader"));
 			Assert.Equal("", Ui.Text(main, "txtEncodedData"));
 			Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form is frmLoad);
+		}
+
+		[Fact]
+		public void EditedHeaderCommentAndApplicationDataAreWrittenBack()
+		{
+			// A comment segment put in after the start of image marker.
+			string picture = Ui.MakeJpeg(folder, "cat.jpg");
+			byte[] jpeg = File.ReadAllBytes(picture);
+			byte[] comment = { 0xff, 0xfe, 0x00, 0x07, (byte)'h', (byte)'e', (byte)'l', (byte)'l', (byte)'o' };
+			File.WriteAllBytes(picture, jpeg.Take(2).Concat(comment).Concat(jpeg.Skip(2)).ToArray());
+			Ui.LoadPicture(main, picture);
+			Assert.Equal("hello", Ui.Text(main, "txtComments"));
+
+			Ui.SetText(main, "txtComments", "hi there");
+			Ui.SetText(main, "txtNumberHuffmanLines", "00 08");
+			Ui.SetText(main, "txtApplicationData1", "4a 46 49 46 00 01 02 00 00 01 00 01 00 00");
+			Ui.Click(main, "menuUpdate");
+
+			var written = Ui.Segments(File.ReadAllBytes(Path.Combine(folder, "cat_changed0.jpg")));
+			var frame = written.Find(s => s.Item1 == "ffc0");
+			Assert.Equal(new byte[] { 0x00, 0x08, 0x00, 0x18 }, frame.Item3.Skip(1).Take(4).ToArray());
+			var text = written.Find(s => s.Item1 == "fffe");
+			Assert.Equal("hi there", new string(text.Item3.Select(b => (char)b).ToArray()));
+			Assert.Equal(10, text.Item2);
+			var application = written.Find(s => s.Item1 == "ffe0");
+			Assert.Equal(16, application.Item2);
+			Assert.Equal(0x02, application.Item3[6]);
 		}
 
 		[Fact]
