@@ -449,7 +449,7 @@ namespace JPEG_Manipulator
 			MessageBox.Show("1. Choose File > Load Picture and pick a JPEG file. Its markers are read into the tabs, " +
 				"and the manipulated copy is named after it with _changed0 before .jpg.\n\n" +
 				"2. On a Huffman Tables or the Quantizer Table tab, change a table: type hex bytes into its box, " +
-				"or press Clear or Add Random. Restore brings back the table as it was before.\n\n" +
+				"or press Clear or Random. Restore brings back the table as it was before.\n\n" +
 				"3. Choose File > Update Picture to write the manipulated copy and show it on the Manipulated Picture tab.\n\n" +
 				"4. Choose File > Save Project to keep the notes, the file names and the tables in a .SEP project file; " +
 				"File > Open Project reads it back.", "Tutorial");
@@ -461,7 +461,7 @@ namespace JPEG_Manipulator
 				"(Save and Update both write the manipulated copy).\n" +
 				"File Information: the original and manipulated file names, the file size and the comment (fffe).\n" +
 				"Headers: the frame header (ffc0): precision, height, width and the components.\n" +
-				"Huffman Tables 1 and 2: the eight Huffman tables (ffc4) in hex. Clear empties a table, Add Random adds a " +
+				"Huffman Tables 1 and 2: the eight Huffman tables (ffc4) in hex. Clear empties a table, Random adds a " +
 				"random byte, Restore brings back the table as it was before.\n" +
 				"Quantizer Table: the four quantization tables (ffdb) and their table numbers, with the same buttons.\n" +
 				"Encoded Data: the scan header (ffda) and the encoded data.\n" +
