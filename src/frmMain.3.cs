@@ -184,6 +184,7 @@ namespace JPEG_Manipulator
 				try
 				{
 					// get the original picture
+					picManipulated.Image = picManipulatedSmall.Image = null;
 					if (ISE != null) ISE.Dispose();
 					if (ISEsmall != null) ISEsmall.Dispose();
 					ISE = new System.Drawing.Bitmap(FileName);

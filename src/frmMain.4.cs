@@ -211,11 +211,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman1.Text	= "";
+					lblHuffmanMarker1.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman1.Text += data[x].ToString();
+						lblHuffmanMarker1.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -235,11 +235,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal1.Text	= "";
+					lblHuffmanOriginalMarker1.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal1.Text += data[x].ToString();
+						lblHuffmanOriginalMarker1.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -259,11 +259,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman2.Text	= "";
+					lblHuffmanMarker2.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman2.Text += data[x].ToString();
+						lblHuffmanMarker2.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -283,11 +283,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal2.Text	= "";
+					lblHuffmanOriginalMarker2.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal2.Text += data[x].ToString();
+						lblHuffmanOriginalMarker2.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -307,11 +307,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman3.Text	= "";
+					lblHuffmanMarker3.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman3.Text += data[x].ToString();
+						lblHuffmanMarker3.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -331,11 +331,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal3.Text	= "";
+					lblHuffmanOriginalMarker3.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal3.Text += data[x].ToString();
+						lblHuffmanOriginalMarker3.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -355,11 +355,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman4.Text	= "";
+					lblHuffmanMarker4.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman4.Text += data[x].ToString();
+						lblHuffmanMarker4.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -379,11 +379,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal4.Text	= "";
+					lblHuffmanOriginalMarker4.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal4.Text += data[x].ToString();
+						lblHuffmanOriginalMarker4.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -403,11 +403,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman5.Text	= "";
+					lblHuffmanMarker5.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman5.Text += data[x].ToString();
+						lblHuffmanMarker5.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -427,11 +427,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal5.Text	= "";
+					lblHuffmanOriginalMarker5.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal5.Text += data[x].ToString();
+						lblHuffmanOriginalMarker5.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -451,11 +451,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman6.Text	= "";
+					lblHuffmanMarker6.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman6.Text += data[x].ToString();
+						lblHuffmanMarker6.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -475,11 +475,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal6.Text	= "";
+					lblHuffmanOriginalMarker6.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal6.Text += data[x].ToString();
+						lblHuffmanOriginalMarker6.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -499,11 +499,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman7.Text	= "";
+					lblHuffmanMarker7.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman7.Text += data[x].ToString();
+						lblHuffmanMarker7.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -523,11 +523,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal7.Text	= "";
+					lblHuffmanOriginalMarker7.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal7.Text += data[x].ToString();
+						lblHuffmanOriginalMarker7.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -547,11 +547,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffman8.Text	= "";
+					lblHuffmanMarker8.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffman8.Text += data[x].ToString();
+						lblHuffmanMarker8.Text += data[x].ToString();
 					data	= null;
 				}
 
@@ -571,11 +571,11 @@ namespace JPEG_Manipulator
 				i	= System.Convert.ToInt32(szLine.Trim());
 				if (i > 0)
 				{
-					lblHuffmanOriginal8.Text	= "";
+					lblHuffmanOriginalMarker8.Text	= "";
 					data	= new char[i];
 					f.Read(data, 0, i);
 					for (int x=0;x<data.Length;x++)
-						lblHuffmanOriginal8.Text += data[x].ToString();
+						lblHuffmanOriginalMarker8.Text += data[x].ToString();
 					data	= null;
 				}
 

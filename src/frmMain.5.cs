@@ -116,136 +116,136 @@ namespace JPEG_Manipulator
 				// Eight Huffman table slots follow, each as four fields in this order: label,
 				// edited table, original label, original table. Empty slots still write four "0\n"
 				// entries, so the slot count stays fixed.
-				b = (lblHuffman1.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker1.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman1.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker1.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman1.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman1.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal1.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker1.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal1.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker1.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal1.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal1.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman2.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker2.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman2.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker2.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman2.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman2.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal2.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker2.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal2.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker2.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal2.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal2.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman3.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker3.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman3.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker3.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman3.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman3.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal3.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker3.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal3.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker3.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal3.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal3.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman4.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker4.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman4.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker4.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman4.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman4.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal4.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker4.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal4.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker4.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal4.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal4.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman5.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker5.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman5.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker5.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman5.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman5.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal5.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker5.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal5.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker5.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal5.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal5.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman6.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker6.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman6.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker6.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman6.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman6.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal6.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker6.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal6.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker6.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal6.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal6.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman7.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker7.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman7.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker7.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman7.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman7.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal7.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker7.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal7.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker7.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal7.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffmanOriginal7.Text.TrimEnd(new char[] {}));
 
 
-				b = (lblHuffman8.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanMarker8.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffman8.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanMarker8.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffman8.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
 				if (b > 0) cString.Append(txtHuffman8.Text.TrimEnd(new char[] {}));
 
-				b = (lblHuffmanOriginal8.Text.TrimEnd(new char[] {}).Length);
+				b = (lblHuffmanOriginalMarker8.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");
-				if (b > 0) cString.Append(lblHuffmanOriginal8.Text.TrimEnd(new char[] {}));
+				if (b > 0) cString.Append(lblHuffmanOriginalMarker8.Text.TrimEnd(new char[] {}));
 
 				b = (txtHuffmanOriginal8.Text.TrimEnd(new char[] {}).Length);
 				cString.Append(b.ToString() + "\n");

@@ -76,7 +76,9 @@ namespace JPEG_Manipulator
                     if (ISE != null)
                     {
                         // The old images must be released before the new file is written, since
-                        // writing may replace the file they were loaded from.
+                        // writing may replace the file they were loaded from. The boxes let go of
+                        // them first, so that no repaint meets a disposed image.
+                        picManipulated.Image = picManipulatedSmall.Image = null;
                         ISE.Dispose();
                         ISE = null;
                         // ISEsmall is disposed whenever ISE is not null, so the two must be set

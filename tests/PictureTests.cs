@@ -140,6 +140,7 @@ namespace JPEG_Manipulator.Tests
 			string manipulated = Path.Combine(folder, "cat_changed0.jpg");
 			string project = Path.Combine(folder, "cat.sep");
 			Ui.LoadPicture(main, picture);
+			string loaded = Ui.Text(main, "txtHuffman2").TrimEnd();
 			Ui.Click(main, "btnAddRandomHuffman2");
 			string edited = Ui.Text(main, "txtHuffman2").TrimEnd();
 			Ui.Click(main, "btnUpdatePicture");
@@ -168,8 +169,33 @@ namespace JPEG_Manipulator.Tests
 			Assert.Equal(picture, Ui.Text(main, "txtOriginalFile"));
 			Assert.Equal(manipulated, Ui.Text(main, "txtManipulatedFile"));
 			Assert.Equal(edited, Ui.Text(main, "txtHuffman2"));
-			Assert.NotEqual("", Ui.Text(main, "txtHuffmanOriginal2"));
 			Assert.Equal(new Size(24, 16), Picture("picOriginal").Image.Size);
+
+			// The project kept the table's markers too, so Restore brings the loaded table back.
+			Ui.Click(main, "btnRestoreHuffman2");
+			Assert.Equal(loaded, Ui.Text(main, "txtHuffman2"));
+			Assert.Equal("ffc4", Ui.Text(main, "lblHuffmanMarker2"));
+		}
+
+		[Fact]
+		public void AManipulatedPictureThatCannotBeWrittenLeavesTheWindowUp()
+		{
+			Ui.LoadPicture(main, Ui.MakeJpeg(folder, "cat.jpg"));
+			Ui.Click(main, "btnUpdatePicture");
+			Ui.SetText(main, "txtManipulatedFile", Path.Combine(folder, "nofolder", "x.jpg"));
+
+			using (Ui.Answers answers = Ui.Answer("OK"))
+			{
+				Ui.Click(main, "btnUpdatePicture");
+				Assert.Contains("Would you like to TRY to continue?", answers.Said[0]);
+			}
+			Ui.Pump(() => false);
+
+			Assert.False(main.IsDisposed);
+			Assert.True(main.Visible);
+			foreach (string box in new[] { "picManipulated", "picManipulatedSmall" })
+				if (Picture(box).Image != null)
+					Assert.True(Picture(box).Image.Width > 0);
 		}
 
 		[Fact]
