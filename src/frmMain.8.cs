@@ -891,7 +891,7 @@ namespace JPEG_Manipulator
 										//Value to Write2 = (int %(2^16))/(2^8)
 										//Value to Write3 = (int %(2^8)) [LSB]
 										//write out the number of lines, and incriment the length byte by 4
-										int val = NumberOfLines;
+										int val = System.Convert.ToInt32(txtNumberLines.Text);
 										byte offbyte = (byte)(val % 256);
 										val = val >> 8;
 										byte off2byte = (byte)(val % 256);
@@ -914,10 +914,10 @@ namespace JPEG_Manipulator
 										this.Update();
 										break;
 									case 'd':
-										// RestartInterval is written the same way as
-										// NumberOfLines: four bytes, big-endian, with no length
+										// The restart interval box is written the same way as the
+										// number of lines: four bytes, big-endian, with no length
 										// field.
-										int valb = RestartInterval;
+										int valb = System.Convert.ToInt32(txtRestart.Text);
 										byte offbyteb = (byte)(valb % 256);
 										valb = valb >> 8;
 										byte off2byteb = (byte)(valb % 256);
@@ -979,9 +979,9 @@ namespace JPEG_Manipulator
 										}
 										break;
 									case 'f':
-										// Only the low three bytes of ExpandImage are written,
-										// high first. Anything above 24 bits is dropped.
-										int valc = ExpandImage;
+										// Only the low three bytes of the Expand Image box are
+										// written, high first. Anything above 24 bits is dropped.
+										int valc = System.Convert.ToInt32(txtExpand.Text);
 										byte offbytec = (byte)(valc % 256);
 										valc = valc >> 8;
 										byte off2bytec = (byte)(valc % 256);

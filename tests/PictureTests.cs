@@ -234,19 +234,22 @@ namespace JPEG_Manipulator.Tests
 		}
 
 		[Fact]
-		public void EditedHeaderCommentAndApplicationDataAreWrittenBack()
+		public void EditedHeaderCommentApplicationDataAndMiscFieldsAreWrittenBack()
 		{
-			// A comment segment put in after the start of image marker.
+			// A comment and a restart interval segment put in after the start of image marker.
 			string picture = Ui.MakeJpeg(folder, "cat.jpg");
 			byte[] jpeg = File.ReadAllBytes(picture);
-			byte[] comment = { 0xff, 0xfe, 0x00, 0x07, (byte)'h', (byte)'e', (byte)'l', (byte)'l', (byte)'o' };
+			byte[] comment = { 0xff, 0xfe, 0x00, 0x07, (byte)'h', (byte)'e', (byte)'l', (byte)'l', (byte)'o', 0xff, 0xdd, 0x00, 0x04, 0x00, 0x00 };
 			File.WriteAllBytes(picture, jpeg.Take(2).Concat(comment).Concat(jpeg.Skip(2)).ToArray());
 			Ui.LoadPicture(main, picture);
 			Assert.Equal("hello", Ui.Text(main, "txtComments"));
+			Assert.Equal("262144", Ui.Text(main, "txtRestart"));
 
 			Ui.SetText(main, "txtComments", "hi there");
 			Ui.SetText(main, "txtNumberHuffmanLines", "00 08");
 			Ui.SetText(main, "txtApplicationData1", "4a 46 49 46 00 01 02 00 00 01 00 01 00 00");
+			// The Misc tab shows the length field and the interval as one number: 0x00040008.
+			Ui.SetText(main, "txtRestart", "262152");
 			Ui.Click(main, "menuUpdate");
 
 			var written = Ui.Segments(File.ReadAllBytes(Path.Combine(folder, "cat_changed0.jpg")));
@@ -258,6 +261,7 @@ namespace JPEG_Manipulator.Tests
 			var application = written.Find(s => s.Item1 == "ffe0");
 			Assert.Equal(16, application.Item2);
 			Assert.Equal(0x02, application.Item3[6]);
+			Assert.Equal(new byte[] { 0x00, 0x08 }, written.Find(s => s.Item1 == "ffdd").Item3);
 		}
 
 		[Fact]
