@@ -730,11 +730,12 @@ namespace JPEG_Manipulator
 			catch (Exception e)
 			{
 				// A GDI+ failure to decode the original falls back to default_bad.jpg as both
-				// original and manipulated picture. If that file itself fails to decode, this
-				// recurses again with the same path, so it must stay a picture GDI+ can read.
-				if (e.Message == "Invalid parameter used." ||
+				// original and manipulated picture. If that file itself fails to decode, the
+				// warning below is shown instead.
+				if ((e.Message == "Invalid parameter used." ||
 					e.Message == "A generic error occurred in GDI+." ||
-					e.Source == "System.Drawing")
+					e.Source == "System.Drawing") &&
+					OriginalFilePath != Path.Combine(ProgramDirectory, "default_bad.jpg"))
 				{
 					OriginalFilePath = Path.Combine(ProgramDirectory, "default_bad.jpg");
 					LoadPicture(OriginalFilePath, OriginalFilePath);

@@ -96,20 +96,20 @@ namespace JPEG_Manipulator
 						picOriginalSmall.Image = JPEGsmall;
 						picOriginalSmall.Update();
 
+						// put the file path into the controls forms, before the manipulated view
+						// is loaded, since its error prompt can reload the original from this box
+						txtOriginalFile.Text = openFileDialog.FileName;
+
 						//get modified picture
 						UpdateManipulatedPicture(openFileDialog.FileName);
 						
-						// put the file path into the controls forms
-						txtOriginalFile.Text = openFileDialog.FileName;
-						
 						//find out where the data is to be stored
 						ManipulatedFileName = openFileDialog.FileName;
-						// The whole path is lowercased, so the new name is lowercase too. The path
-						// must contain ".jpg". Otherwise IndexOf gives -1, Insert throws, and the
-						// general exception branch below handles it.
+						// The whole path is lowercased, so the new name is lowercase too. The
+						// counter goes before the extension, such as ".jpg" or ".jpeg".
 						string temp = ManipulatedFileName.ToLower();
 						ManipulatedFileName = ManipulatedFileName.ToLower();
-						Count = temp.IndexOf(".jpg");
+						Count = temp.Length - Path.GetExtension(temp).Length;
 						
 						//check for files that exist so we don't overwrite the new modification data
 						ManipulatedFileName = ManipulatedFileName.Insert(Count,"_changed0");
@@ -124,9 +124,9 @@ namespace JPEG_Manipulator
 						// number fits.
 						while (File.Exists(ManipulatedFileName))
 						{
-							// The search is for the current counter followed by ".jpg", so it
-							// finds the digits just inserted before the extension.
-							Count = ManipulatedFileName.IndexOf(Temp.ToString()+".jpg");
+							// The search, from the end, is for the current counter followed by
+							// the extension, so it finds the digits just inserted before it.
+							Count = ManipulatedFileName.LastIndexOf(Temp.ToString()+Path.GetExtension(ManipulatedFileName));
 							string temp2 = Temp.ToString();
 							ManipulatedFileName = ManipulatedFileName.Remove(Count,temp2.Length);
 							Temp++;
@@ -221,6 +221,10 @@ namespace JPEG_Manipulator
 				}
 				catch(Exception ex)
 				{
+					// The placeholder itself could not be shown, so the views stay empty instead
+					// of trying it again.
+					if (FileName == Path.Combine(ProgramDirectory, "default_bad.jpg"))
+						return;
 					// a known exception - The write header has no compatible data - ignore originel header
 					if (ex.Message == "Invalid parameter used." || 
 						ex.Message == "A generic error occurred in GDI+." ||
@@ -397,8 +401,15 @@ namespace JPEG_Manipulator
 					// never reads past the array.
 					if (ByteWritten >= ByteDataToWrite.Length) ByteWritten = ByteDataToWrite.Length;
 
-					NewFile.Write(ByteDataToWrite,0,ByteWritten);
-					NewFile.Close();
+					// The file is closed even when the write fails.
+					try
+					{
+						NewFile.Write(ByteDataToWrite,0,ByteWritten);
+					}
+					finally
+					{
+						NewFile.Close();
+					}
 				}
 				catch(Exception ex)
 				{

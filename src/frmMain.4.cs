@@ -9,6 +9,8 @@ namespace JPEG_Manipulator
 		{
 			tabProject.Focus();
 			this.Update();
+			// Declared here so that the catch below can close the file.
+			System.IO.StreamReader	f	= null;
 
 			try
 			{
@@ -22,8 +24,7 @@ namespace JPEG_Manipulator
 					if (!ShowWarning("\nYou currently have a file open for editing.\nIf you open a newfile, all unsaved data will be lost!\nAre you sure you want to open this new file?"))
 						return;
 				}
-
-				if (txtProjectPath.Text.Trim() != "")
+				else if (txtProjectPath.Text.Trim() != "")
 				{
 					if (!ShowWarning("\nYou currently have a file open for editing.\nIf you open a newfile, all unsaved data will be lost!\nAre you sure you want to open this new file?"))
 						return;
@@ -40,7 +41,7 @@ namespace JPEG_Manipulator
 				ClearInterfaceData();
 				txtProjectPath.Text	= openFileDialog1.FileName;
 
-				System.IO.StreamReader	f	= new System.IO.StreamReader(openFileDialog1.FileName);
+				f	= new System.IO.StreamReader(openFileDialog1.FileName);
 				string	szLine;
 				char[]	data = null;
 
@@ -1195,6 +1196,8 @@ namespace JPEG_Manipulator
 			}
 			catch (Exception ex)
 			{
+				if (f != null)
+					f.Close();
 				if (ex.Message == "Invalid parameter used." || ex.Message == "A generic error occurred in GDI+." || ex.Source == "System.Drawing")
 				{
 					string	szPath	= System.IO.Path.Combine(ProgramDirectory, "default_bad.jpg");

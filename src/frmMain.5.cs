@@ -41,11 +41,6 @@ namespace JPEG_Manipulator
 			// The chosen path is kept in the form so later saves and loads use the same file.
 			txtProjectPath.Text = saveFileDialog1.FileName.Trim();
 			
-			// The user has already accepted overwriting by this point, so the old file is removed
-			// before the new content is prepared.
-			if (File.Exists(txtProjectPath.Text) ) 
-				File.Delete(txtProjectPath.Text);
-			
 			try {
 				System.IO.StreamWriter cFile = default(System.IO.StreamWriter);
 				// Starts with room for 5242880 chars so large encoded data rarely forces a resize.
@@ -493,13 +488,20 @@ namespace JPEG_Manipulator
 				// below skips the write. StreamWriter uses UTF-8 by default, while the length
 				// prefixes count .NET chars. A reader must therefore compare the prefix against
 				// decoded characters, not raw bytes.
+				// The user has already accepted overwriting by this point, so the old file is
+				// removed once the new content is ready.
+				if (File.Exists(txtProjectPath.Text) ) 
+					File.Delete(txtProjectPath.Text);
 				cFile = new System.IO.StreamWriter(txtProjectPath.Text.Trim(), false);
 
 				// The StringBuilder is written as one block. Every length prefix has already been
-				// computed, so nothing here changes the layout.
-				cFile.Write(cString);
-
-				cFile.Close();
+				// computed, so nothing here changes the layout. The file is closed even when the
+				// write fails.
+				try {
+					cFile.Write(cString);
+				} finally {
+					cFile.Close();
+				}
 				cFile = null;
 			} catch (System.Exception excep) {
 				// Any exception from building or writing lands here. The user sees the message and

@@ -194,6 +194,10 @@ namespace JPEG_Manipulator
             }
             catch(Exception e)
             {
+                // A load that stopped part way leaves its progress window open, so it is closed
+                // here.
+                if (this.Loading != null)
+                    this.Loading.Dispose();
                 // The exception text, including its stack trace, is shown to the user; closing
                 // goes through the Exit menu handler.
                 if (this.ShowWarning("This program has encountered an UNHANDLED Exception!!\n\n" + e + "\n\nDo you want to close this program?",

@@ -758,6 +758,9 @@ namespace JPEG_Manipulator
                                     Loading.UpdateAndIncrement();
                                     this.Update();
                                 }
+                                // With all eight boxes full, the payload is stepped over.
+                                else
+                                    i += FrameSize * 2;
                             }//if continue1 == true
                             else
                                 continue1 = true;
@@ -914,8 +917,7 @@ namespace JPEG_Manipulator
 									this.Update();
 
                                     // One quantization segment fills one box. If all four boxes
-                                    // already hold text, the length has been read but the payload
-                                    // is left for the main loop to scan.
+                                    // already hold text, the payload is stepped over.
                                     if(txtQuantizer1.Text == "")
                                     {
 										//Parse for Quant Table Info...
@@ -1032,12 +1034,14 @@ namespace JPEG_Manipulator
 										Loading.UpdateAndIncrement();
 										this.Update();
                                     }
+                                    else
+                                        i += FrameSize * 2;
 
                                     break;
                             case 'c':
-                                    // Four bytes are combined big-endian into one value: the
-                                    // two-byte length field followed by the two-byte line count.
-                                    // For 00 04 00 10 this gives 0x00040010.
+                                    // Four bytes are read: the two-byte length field, which is
+                                    // dropped, and the two-byte line count. For 00 04 00 10 this
+                                    // gives 0x0010.
                                     this.lblNumberLinesMarker.Text = "ffdc";
 
 									//Read in the size of the file...
@@ -1052,10 +1056,7 @@ namespace JPEG_Manipulator
 									b = HexChars[i];
 									i++;
 									FrameSize += SetByteValue(a,b);
-									// Each further shift by 8 makes room for the next byte. Four
-									// bytes fill 32 bits, so a first byte of 0x80 or more gives a
-									// negative int if FrameSize is an int.
-									FrameSize <<= 8;
+									FrameSize = 0; // the length field is not part of the line count
 									a = HexChars[i];
 									i++;
 									b = HexChars[i];
@@ -1069,8 +1070,6 @@ namespace JPEG_Manipulator
 									FrameSize += SetByteValue(a,b);
 
 
-									// Stores the combined four-byte value, not the line count by
-									// itself.
 									this.NumberOfLines = FrameSize;
 									// Credits two bytes although four were read here.
 									Loading.LoadProgressValue += 2;
@@ -1084,9 +1083,9 @@ namespace JPEG_Manipulator
 
                             case 'd':
                                     
-                                    // Read the same way as ffdc: four bytes big-endian, the length
-                                    // field followed by the interval. So 00 04 00 08 is stored as
-                                    // 0x00040008.
+                                    // Read the same way as ffdc: the length field, which is
+                                    // dropped, followed by the interval. So 00 04 00 08 is stored
+                                    // as 8.
                                     this.lblRestartMarker.Text = "ffdd";
 
 									//Read in the size of the file...
@@ -1101,7 +1100,7 @@ namespace JPEG_Manipulator
 									b = HexChars[i];
 									i++;
 									FrameSize += SetByteValue(a,b);
-									FrameSize <<= 8;
+									FrameSize = 0; // the length field is not part of the interval
 									a = HexChars[i];
 									i++;
 									b = HexChars[i];
@@ -1115,8 +1114,6 @@ namespace JPEG_Manipulator
 									FrameSize += SetByteValue(a,b);
 
 
-									// Like the line count, this holds all four bytes combined, not
-									// the interval alone.
 									this.RestartInterval = FrameSize;
 									Loading.LoadProgressValue += 2;
 									Loading.UpdateAndIncrement();
@@ -1163,8 +1160,8 @@ namespace JPEG_Manipulator
 									this.Update();
                                     break;
 
-                          // Three bytes are combined big-endian with no separate length handling.
-                          // For 00 05 01 the result is 0x000501 (1281).
+                          // Three bytes are read: the two-byte length field, which is dropped,
+                          // and the expand byte. For 00 03 11 the result is 0x11 (17).
                           case 'f':
 									a = HexChars[i];
 									i++;
@@ -1177,7 +1174,7 @@ namespace JPEG_Manipulator
 									b = HexChars[i];
 									i++;
 									FrameSize += SetByteValue(a,b);
-									FrameSize <<= 8;
+									FrameSize = 0; // the length field is not part of the expand value
 									a = HexChars[i];
 									i++;
 									b = HexChars[i];
@@ -1248,7 +1245,7 @@ namespace JPEG_Manipulator
 						this.Update();
 
                     // Up to ten application segments are kept, one per box in order. When all are
-                    // full, the length is consumed but the payload is left for the main loop.
+                    // full, the payload is stepped over.
                     if(txtApplicationData1.Text == "")
                     {
                         // The stored size adds the two length bytes back so it matches the field
@@ -1411,6 +1408,8 @@ namespace JPEG_Manipulator
 						Loading.UpdateAndIncrement();
 						this.Update();
                     }
+                    else
+                        i += FrameSize * 2;
 
                   break;
 

@@ -11,7 +11,7 @@ namespace JPEG_Manipulator
 		/// at a time, taking each segment's body from the matching edit box rather than from the
 		/// original bytes. It returns false when the user cancels, when there are more Huffman or
 		/// quantizer segments than there are boxes, or when the user declines to go on after an
-		/// exception.
+		/// exception or an invalid marker.
 		/// </summary>
 		private bool CreateManipulatedPicture(ref byte[] File){
 			try{
@@ -24,6 +24,9 @@ namespace JPEG_Manipulator
 				int num1 = 0;
 				int quant = 0;
 				int appdata = 0;
+				// The pass turns a copy of the queue, so a pass that stops early, on Cancel or too
+				// many tables, leaves the loaded order for the next rebuild.
+				System.Collections.Queue FileOrder = new System.Collections.Queue(this.FileOrder);
 				//if it is not already clear, make sure that the file is clear
 				if(File != null)
 					File = null;
@@ -38,8 +41,7 @@ namespace JPEG_Manipulator
 					lo = (char)FileOrder.Dequeue();
 					firstchar = (char)FileOrder.Dequeue();
 					secondchar = (char)FileOrder.Dequeue();
-					// Each character goes back on the tail of the queue as soon as it is read, so
-					// one full pass leaves FileOrder in its original order for the next rebuild.
+					// Each character goes back on the tail of the queue as soon as it is read.
 					FileOrder.Enqueue(hi);
 					FileOrder.Enqueue(lo);
 					FileOrder.Enqueue(firstchar);
@@ -239,7 +241,7 @@ namespace JPEG_Manipulator
 											HuffmanHeader[cc] = SetByteValue(headHi,headLo);
 											cc++;
 											//incriment passed spaces and commas
-											while((gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t') && pos < gg.Length){
+											while(pos < gg.Length && (gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t')){
 												pos++;
 												if(pos >= gg.Length){
 													ll = true;
@@ -250,7 +252,7 @@ namespace JPEG_Manipulator
 											// is padded with '0', the component is counted, and
 											// parsing stops. For example, a trailing "1" becomes
 											// 0x10.
-											if(ll){
+											if(ll || pos >= gg.Length){
 												headLo = '0';
 												HuffmanHeader[cc] = SetByteValue(headHi, headLo);
 												cc++;
@@ -263,14 +265,14 @@ namespace JPEG_Manipulator
 											pos++;
 											// Separators are allowed between the two digits of the
 											// middle byte.
-											while((gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t') && pos < gg.Length){
+											while(pos < gg.Length && (gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t')){
 												pos++;
 												if(pos >= gg.Length){
 													ll = true;
 													break;
 												}
 											}
-											if(ll){
+											if(ll || pos >= gg.Length){
 												headLo = '0';
 												HuffmanHeader[cc] = SetByteValue(headHi, headLo);
 												cc++;
@@ -283,14 +285,14 @@ namespace JPEG_Manipulator
 											pos++;
 											HuffmanHeader[cc] = SetByteValue(headHi,headLo);
 											cc++;
-											while((gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t') && pos < gg.Length){
+											while(pos < gg.Length && (gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t')){
 												pos++;
 												if(pos >= gg.Length){
 													ll = true;
 													break;
 												}
 											}
-											if(ll){
+											if(ll || pos >= gg.Length){
 												headLo = '0';
 												HuffmanHeader[cc] = SetByteValue(headHi, headLo);
 												cc++;
@@ -605,6 +607,7 @@ namespace JPEG_Manipulator
 										//tell the user that data was lost.
 										txtError.Text += "\nError: Too Many Huffman Tables!! \n\t-- Marker ff" +  firstchar.ToString() + secondchar.ToString() + " was found in the original stream. Marker and data NOT written to new file."; 
 										txtError.Update();
+										Loading.Dispose();
 										return false;
 									}
 								}
@@ -880,6 +883,7 @@ namespace JPEG_Manipulator
 										else{
 											txtError.Text += "\nError: Too Many Quantizer Tables!! \n\t-- Marker ff" +  firstchar.ToString() + secondchar.ToString() + " was found in the original stream. Marker and data NOT written to new file."; 
 											txtError.Update();
+											Loading.Dispose();
 											return false;
 										}
 										break;
@@ -890,8 +894,8 @@ namespace JPEG_Manipulator
 										//Value to Write1 = (int %(2^24))/(2^16)
 										//Value to Write2 = (int %(2^16))/(2^8)
 										//Value to Write3 = (int %(2^8)) [LSB]
-										//write out the number of lines, and incriment the length byte by 4
-										int val = System.Convert.ToInt32(txtNumberLines.Text);
+										//write out the length field 00 04, then the number of lines
+										int val = System.Convert.ToInt32(txtNumberLines.Text) + (4 << 16);
 										byte offbyte = (byte)(val % 256);
 										val = val >> 8;
 										byte off2byte = (byte)(val % 256);
@@ -915,9 +919,9 @@ namespace JPEG_Manipulator
 										break;
 									case 'd':
 										// The restart interval box is written the same way as the
-										// number of lines: four bytes, big-endian, with no length
-										// field.
-										int valb = System.Convert.ToInt32(txtRestart.Text);
+										// number of lines: the length field 00 04, then two bytes,
+										// big-endian.
+										int valb = System.Convert.ToInt32(txtRestart.Text) + (4 << 16);
 										byte offbyteb = (byte)(valb % 256);
 										valb = valb >> 8;
 										byte off2byteb = (byte)(valb % 256);
@@ -979,9 +983,9 @@ namespace JPEG_Manipulator
 										}
 										break;
 									case 'f':
-										// Only the low three bytes of the Expand Image box are
-										// written, high first. Anything above 24 bits is dropped.
-										int valc = System.Convert.ToInt32(txtExpand.Text);
+										// The length field 00 03 is written, then the Expand Image
+										// value in one byte.
+										int valc = System.Convert.ToInt32(txtExpand.Text) + (3 << 8);
 										byte offbytec = (byte)(valc % 256);
 										valc = valc >> 8;
 										byte off2bytec = (byte)(valc % 256);
@@ -1288,6 +1292,7 @@ namespace JPEG_Manipulator
 								else{
 									txtError.Text += "\nError: Too Many Application Data frames!! \n\t-- Marker ff" +  firstchar.ToString() + secondchar.ToString() + " was found in the original stream. Marker and data NOT written to new file."; 
 									txtError.Update();
+									i -= 4; // the marker and its length are taken back
 								}
 								break;
 							case 'f':
@@ -1370,7 +1375,10 @@ namespace JPEG_Manipulator
 						//we need to give up and tell the user that the image is corrupted
 						txtError.Text += "\nError: Invalid Marker Found!! \n\t-- Marker ff" +  firstchar.ToString() + secondchar.ToString() + " was found in the original file stream. Marker and Data not written to the new file."; 
 						txtError.Update();
-						ShowWarning("\nYou have an invalid marker! Do you want to continue to write to file?");
+						if(!ShowWarning("\nYou have an invalid marker! Do you want to continue to write to file?")){
+							Loading.Dispose();
+							return false;
+						}
 						break;
 					}
 				}

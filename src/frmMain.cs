@@ -504,16 +504,17 @@ namespace JPEG_Manipulator
 			else if(txtManipulatedFile.Text == txtOriginalFile.Text)
 			{
 				// The new name starts from the file picked in the open dialog, not from the typed
-				// text.
-				ManipulatedFileName = openFileDialog.FileName;
+				// text. A picture opened from a project in this run has none, so the original
+				// file's box is used then.
+				ManipulatedFileName = openFileDialog.FileName != "" ? openFileDialog.FileName : txtOriginalFile.Text;
 
 				string Temp2 = ManipulatedFileName.ToLower(); 
 
-				// The whole path is lowercased so the search for ".jpg" also matches ".JPG".
+				// The whole path is lowercased, and the counter goes before the extension.
 				// Example: "C:\Pics\Cat.JPG" becomes "c:\pics\cat_changed0.jpg".
 				ManipulatedFileName = ManipulatedFileName.ToLower();
 
-				Count = Temp2.IndexOf(".jpg");
+				Count = Temp2.Length - Path.GetExtension(Temp2).Length;
 
 				// The counter starts at 0 and sits directly before the extension, which is what
 				// the loop below searches for.
@@ -527,9 +528,9 @@ namespace JPEG_Manipulator
 				// old counter's digit count.
 				while (File.Exists(ManipulatedFileName))
 				{
-					// The search string is the current counter plus ".jpg", so it finds the number
-					// just written and not an earlier digit in the path.
-					Count = ManipulatedFileName.IndexOf(Temp + ".jpg");
+					// The search string is the current counter plus the extension, searched from
+					// the end, so it finds the number just written and not an earlier one in the path.
+					Count = ManipulatedFileName.LastIndexOf(Temp + Path.GetExtension(ManipulatedFileName));
 					ManipulatedFileName = ManipulatedFileName.Remove(Count, Temp.ToString().Length);
 					Temp++;
 					ManipulatedFileName = ManipulatedFileName.Insert(Count, Temp.ToString());

@@ -220,6 +220,9 @@ namespace JPEG_Manipulator.Tests
 				Assert.True(answers.Done);
 			}
 			Assert.False(File.Exists(Path.Combine(folder, "cat_changed0.jpg")));
+			// The next write starts from the first marker again.
+			Ui.Click(main, "menuUpdate");
+			Assert.Equal(File.ReadAllBytes(picture), File.ReadAllBytes(Path.Combine(folder, "cat_changed0.jpg")));
 
 			Ui.Field<OpenFileDialog>(main, "openFileDialog").FileName = picture;
 			using (Ui.Answers answers = Ui.Answer("OK", "Open", "Cancel", "OK"))
@@ -239,17 +242,16 @@ namespace JPEG_Manipulator.Tests
 			// A comment and a restart interval segment put in after the start of image marker.
 			string picture = Ui.MakeJpeg(folder, "cat.jpg");
 			byte[] jpeg = File.ReadAllBytes(picture);
-			byte[] comment = { 0xff, 0xfe, 0x00, 0x07, (byte)'h', (byte)'e', (byte)'l', (byte)'l', (byte)'o', 0xff, 0xdd, 0x00, 0x04, 0x00, 0x00 };
+			byte[] comment = { 0xff, 0xfe, 0x00, 0x07, (byte)'h', (byte)'e', (byte)'l', (byte)'l', (byte)'o', 0xff, 0xdd, 0x00, 0x04, 0x00, 0x10 };
 			File.WriteAllBytes(picture, jpeg.Take(2).Concat(comment).Concat(jpeg.Skip(2)).ToArray());
 			Ui.LoadPicture(main, picture);
 			Assert.Equal("hello", Ui.Text(main, "txtComments"));
-			Assert.Equal("262144", Ui.Text(main, "txtRestart"));
+			Assert.Equal("16", Ui.Text(main, "txtRestart"));
 
 			Ui.SetText(main, "txtComments", "hi there");
 			Ui.SetText(main, "txtNumberHuffmanLines", "00 08");
 			Ui.SetText(main, "txtApplicationData1", "4a 46 49 46 00 01 02 00 00 01 00 01 00 00");
-			// The Misc tab shows the length field and the interval as one number: 0x00040008.
-			Ui.SetText(main, "txtRestart", "262152");
+			Ui.SetText(main, "txtRestart", "8");
 			Ui.Click(main, "menuUpdate");
 
 			var written = Ui.Segments(File.ReadAllBytes(Path.Combine(folder, "cat_changed0.jpg")));
@@ -284,6 +286,29 @@ namespace JPEG_Manipulator.Tests
 		}
 
 		[Fact]
+		public void AMissingPlaceholderLeavesTheProgramRunning()
+		{
+			// As when the program is started from another folder.
+			typeof(frmMain).GetField("ProgramDirectory", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(main, folder);
+			string bad = Path.Combine(folder, "bad.jpg");
+			File.WriteAllText(bad, "not a picture");
+			Ui.Field<OpenFileDialog>(main, "openFileDialog").FileName = bad;
+			using (Ui.Answers answers = Ui.Answer("Open", "OK"))
+			{
+				Ui.Click(main, "menuOpen");
+				Assert.Contains("Not all load operations completed", answers.Said[0]);
+			}
+			Assert.Equal("", Ui.Text(main, "txtOriginalFile"));
+
+			// A written picture that does not decode leaves the manipulated views empty.
+			Ui.LoadPicture(main, Ui.MakeJpeg(folder, "cat.jpg"));
+			Ui.SetText(main, "txtQuantizer2", "AB, c");
+			Ui.Click(main, "menuUpdate");
+			Assert.Null(Picture("picManipulated").Image);
+			Assert.False(main.IsDisposed);
+		}
+
+		[Fact]
 		public void ManipulatedNameNeverOverwritesWithoutAsking()
 		{
 			string picture = Ui.MakeJpeg(folder, "cat.jpg");
@@ -302,6 +327,34 @@ namespace JPEG_Manipulator.Tests
 			using (Ui.Answer("OK"))
 				Ui.SetText(main, "txtManipulatedFile", taken);
 			Assert.Equal(taken, Ui.Text(main, "txtManipulatedFile"));
+
+			// A .jpeg picture keeps its extension.
+			string jpeg = Ui.MakeJpeg(folder, "dog.jpeg");
+			Ui.LoadPicture(main, jpeg, "OK");
+			Assert.Equal(Path.Combine(folder, "dog_changed0.jpeg"), Ui.Text(main, "txtManipulatedFile"));
+			File.WriteAllText(Path.Combine(folder, "dog_changed0.jpeg"), "");
+			Ui.SetText(main, "txtManipulatedFile", jpeg);
+			Assert.Equal(Path.Combine(folder, "dog_changed1.jpeg"), Ui.Text(main, "txtManipulatedFile"));
+		}
+
+		[Fact]
+		public void AProjectOpenedInANewlyStartedProgramNamesTheCopyAfterItsPicture()
+		{
+			string picture = Ui.MakeJpeg(folder, "cat.jpg");
+			string project = Path.Combine(folder, "cat.sep");
+			Ui.LoadPicture(main, picture);
+			Ui.Field<SaveFileDialog>(main, "saveFileDialog1").FileName = project;
+			using (Ui.Answer("Save"))
+				Ui.Click(main, "btnSave");
+
+			using (frmMain started = Ui.Start())
+			{
+				Ui.Field<OpenFileDialog>(started, "openFileDialog1").FileName = project;
+				using (Ui.Answer("Open"))
+					Ui.Click(started, "btnLoad");
+				Assert.Equal(picture, Ui.Text(started, "txtOriginalFile"));
+				Assert.Equal(Path.Combine(folder, "cat_changed0.jpg"), Ui.Text(started, "txtManipulatedFile"));
+			}
 		}
 
 		[Fact]
