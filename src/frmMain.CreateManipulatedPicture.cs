@@ -30,9 +30,9 @@ namespace JPEG_Manipulator
 				//if it is not already clear, make sure that the file is clear
 				if(File != null)
 					File = null;
-				// The buffer is 5 * 1024 * 1024 = 5242880 bytes. Because File is passed by ref,
+				// The buffer is MAX_BYTES (5242880) bytes. Because File is passed by ref,
 				// the caller sees this new array, not the one it passed in.
-				File = new byte[5242880];
+				File = new byte[MAX_BYTES];
 				//start the LOADING BOX///////////////
 				Loading.StartLoading(0, FileSize, 1);
 				/*Load up the first marker*/

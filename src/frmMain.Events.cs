@@ -720,7 +720,7 @@ namespace JPEG_Manipulator
 				LoadPictureData(OriginalFilePath);
 
 				//update form text title
-				Text = "ISE JPEG Manipulator - Version 1.0.7  -  " + openFileDialog.FileName;
+				Text = "ISE JPEG Manipulator - Version " + VERSION + "  -  " + openFileDialog.FileName;
 
 				LoadingInterface = false;
 

@@ -10,9 +10,9 @@ namespace JPEG_Manipulator
 	/// </summary>
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-		private int[] SizeOfHuffman = new int[8];
-		private int[] SizeOfQuantizer = new int[4];
-		private int[] SizeOfAppData = new int[10];//Max of 10 "AppData" Files
+		private int[] SizeOfHuffman = new int[MAX_HUFFMAN];
+		private int[] SizeOfQuantizer = new int[MAX_QUANTIZER];
+		private int[] SizeOfAppData = new int[MAX_APPDATA];//Max of 10 "AppData" Files
 
 		public frmMain()
 		{

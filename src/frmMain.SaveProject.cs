@@ -43,10 +43,10 @@ namespace JPEG_Manipulator
 			
 			try {
 				System.IO.StreamWriter cFile = default(System.IO.StreamWriter);
-				// Starts with room for 5242880 chars so large encoded data rarely forces a resize.
+				// Starts with room for MAX_BYTES (5242880) chars so large encoded data rarely forces a resize.
 				// MAX_FILE_SIZE caps the total, and exceeding it raises an exception inside this
 				// try block.
-				System.Text.StringBuilder cString = new System.Text.StringBuilder(5242880, MAX_FILE_SIZE);
+				System.Text.StringBuilder cString = new System.Text.StringBuilder(MAX_BYTES, MAX_FILE_SIZE);
 				
 				// TrimEnd with an empty char array removes trailing white space, so the stored
 				// length matches the trimmed text. For notes "abc  " the output is "3\nabc". An

@@ -142,7 +142,7 @@ namespace JPEG_Manipulator
 						LoadPictureData(openFileDialog.FileName);
 
 						// change the interface caption
-						this.Text ="ISE JPEG Manipulator - Version 1.0.7  -  "+ openFileDialog.FileName;
+						this.Text ="ISE JPEG Manipulator - Version " + VERSION + "  -  "+ openFileDialog.FileName;
 
 						//doesn't allow the interface and program to synchronize incorrectly
 						LoadingInterface = false;
@@ -435,8 +435,8 @@ namespace JPEG_Manipulator
 				// FileOrder is emptied so segment order from the previous file does not carry
 				// over.
 				FileOrder.Clear();
-				for (X=0;X<8;X++)       SizeOfHuffman[X]=0;
-				for (X=0;X<4;X++)       SizeOfQuantizer[X]=0;
+				for (X=0;X<MAX_HUFFMAN;X++)       SizeOfHuffman[X]=0;
+				for (X=0;X<MAX_QUANTIZER;X++)       SizeOfQuantizer[X]=0;
 				for (X=0;X<MAX_APPDATA;X++)    SizeOfAppData[X]=0;
 				SizeOfScanHeader = 0;
 				SizeOfProgression=0;
