@@ -206,7 +206,7 @@ namespace JPEG_Manipulator
 										// components are parsed from what follows. With no
 										// newline, the index runs past the end and the outer catch
 										// handles it.
-										string gg = txtComponents.Text.ToString();
+										string gg = txtComponents.Text;
 										while(gg[pos] != '\n')
 											pos++;
 										pos++;
@@ -367,7 +367,7 @@ namespace JPEG_Manipulator
 								if(valid){
 									//Write out data to the new file
 									//Find out how long the marker is
-									int offset = (int)i;
+									int offset = i;
 									i++;
 									i++;
 									//switch our header to write out
@@ -658,7 +658,7 @@ namespace JPEG_Manipulator
 										break;
 									case 'a':
 										//marker is ffda
-										int offset = (int)i;
+										int offset = i;
 										if(Loading.Canceled){
 											Loading.Dispose();
 											return false;
@@ -714,7 +714,7 @@ namespace JPEG_Manipulator
 										break;
 									case 'b':
 										//define Q marker ffdb
-										int offset1 = (int)i;
+										int offset1 = i;
 										string temp1 = "";
 										if(Loading.Canceled){
 											Loading.Dispose();
@@ -945,7 +945,7 @@ namespace JPEG_Manipulator
 										break;
 									case 'e':
 										//marker is ffde
-										int offset3 = (int)i;
+										int offset3 = i;
 										string temp3= "";
 										if(Loading.Canceled){
 											Loading.Dispose();
@@ -1010,7 +1010,7 @@ namespace JPEG_Manipulator
 								break;
 							case 'e':
 								//Application data
-								int offsetFFEbyte = (int)i;
+								int offsetFFEbyte = i;
 								string tempffe = "";
 								if(Loading.Canceled){
 									Loading.Dispose();
@@ -1319,7 +1319,7 @@ namespace JPEG_Manipulator
 										break;
 									case 'e':
 										//marker is fffe
-										int offsetComment = (int)i;
+										int offsetComment = i;
 										string tempComment = "";
 										if(Loading.Canceled){
 											Loading.Dispose();
@@ -1329,8 +1329,7 @@ namespace JPEG_Manipulator
 										i++;
 										//write out all the characters to the file
 										for(int ff = 0; ff < txtComments.Text.Length; ff++){
-											char tt = txtComments.Text[ff];
-											tempComment += tt.ToString();
+											tempComment += txtComments.Text[ff].ToString();
 										}
 										// The length is the character count plus the two length
 										// bytes. Example: "Hi" gives a length of 4, written as 00

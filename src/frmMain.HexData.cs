@@ -181,8 +181,8 @@ namespace JPEG_Manipulator
                     // Each byte contributes exactly two characters, so the text length is always
                     // twice FileSize.
                     this.SetCharValues(this.Value, ref LocalChar1, ref LocalChar2);
-                    this.OriginalDataStream.Append(LocalChar1.ToString());
-                    this.OriginalDataStream.Append(LocalChar2.ToString());
+                    this.OriginalDataStream.Append(LocalChar1);
+                    this.OriginalDataStream.Append(LocalChar2);
                 }
                 // Release the file now that it has been read into memory
                 this.OriginalFile.Close();

@@ -815,7 +815,7 @@ namespace JPEG_Manipulator
 
                                     // Kept as the full value from the file, including its own two
                                     // length bytes, before the subtraction below.
-                                    SizeOfScanHeader = (int)FrameSize;
+                                    SizeOfScanHeader = FrameSize;
 
                                     FrameSize -= 2; //Don't Include the ReadIn Size bytes
 
@@ -1466,8 +1466,7 @@ namespace JPEG_Manipulator
 										b = HexChars[i];
 										i++;
 										FrameSize--; //We have already read in two more bytes...
-										int sample = SetByteValue(a,b);
-										txtComments.Text += (char)sample+ ""; //Add Char to the Comments
+										txtComments.Text += (char)SetByteValue(a,b)+ ""; //Add Char to the Comments
 									}
 									// One character per byte here, so the text length is the byte
 									// count. It includes any comment text already in the box.

@@ -42,7 +42,7 @@ namespace JPEG_Manipulator
 			txtProjectPath.Text = saveFileDialog1.FileName.Trim();
 			
 			try {
-				System.IO.StreamWriter cFile = default(System.IO.StreamWriter);
+				System.IO.StreamWriter cFile = null;
 				// Starts with room for MAX_BYTES (5242880) chars so large encoded data rarely forces a resize.
 				// MAX_FILE_SIZE caps the total, and exceeding it raises an exception inside this
 				// try block.

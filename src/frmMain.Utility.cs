@@ -107,9 +107,8 @@ namespace JPEG_Manipulator
 						ManipulatedFileName = openFileDialog.FileName;
 						// The whole path is lowercased, so the new name is lowercase too. The
 						// counter goes before the extension, such as ".jpg" or ".jpeg".
-						string temp = ManipulatedFileName.ToLower();
 						ManipulatedFileName = ManipulatedFileName.ToLower();
-						Count = temp.Length - Path.GetExtension(temp).Length;
+						Count = ManipulatedFileName.Length - Path.GetExtension(ManipulatedFileName).Length;
 						
 						//check for files that exist so we don't overwrite the new modification data
 						ManipulatedFileName = ManipulatedFileName.Insert(Count,"_changed0");
@@ -127,8 +126,7 @@ namespace JPEG_Manipulator
 							// The search, from the end, is for the current counter followed by
 							// the extension, so it finds the digits just inserted before it.
 							Count = ManipulatedFileName.LastIndexOf(Temp.ToString()+Path.GetExtension(ManipulatedFileName));
-							string temp2 = Temp.ToString();
-							ManipulatedFileName = ManipulatedFileName.Remove(Count,temp2.Length);
+							ManipulatedFileName = ManipulatedFileName.Remove(Count,Temp.ToString().Length);
 							Temp++;
 							ManipulatedFileName = ManipulatedFileName.Insert(Count,Temp.ToString());
 						}
@@ -247,9 +245,7 @@ namespace JPEG_Manipulator
 			/// </summary>
 			private bool ShowWarning(string message, string caption)
 			{
-				string msg = message.ToString();
-				if (msg.Length <= 0) msg = "";
-				if (MessageBox.Show("Warning:\n"+msg, caption, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
+				if (MessageBox.Show("Warning:\n"+message, caption, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) == DialogResult.OK)
 					return true;
 				else
 					return false;

@@ -508,13 +508,11 @@ namespace JPEG_Manipulator
 				// file's box is used then.
 				ManipulatedFileName = openFileDialog.FileName != "" ? openFileDialog.FileName : txtOriginalFile.Text;
 
-				string Temp2 = ManipulatedFileName.ToLower(); 
-
 				// The whole path is lowercased, and the counter goes before the extension.
 				// Example: "C:\Pics\Cat.JPG" becomes "c:\pics\cat_changed0.jpg".
 				ManipulatedFileName = ManipulatedFileName.ToLower();
 
-				Count = Temp2.Length - Path.GetExtension(Temp2).Length;
+				Count = ManipulatedFileName.Length - Path.GetExtension(ManipulatedFileName).Length;
 
 				// The counter starts at 0 and sits directly before the extension, which is what
 				// the loop below searches for.
