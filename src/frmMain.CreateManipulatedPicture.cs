@@ -21,7 +21,7 @@ namespace JPEG_Manipulator
 				byte lenHi, lenLo;
 				int i = 0;
 				int j = 0;
-				int num1 = 0;
+				int huffman = 0;
 				int quant = 0;
 				int appdata = 0;
 				// The pass turns a copy of the queue, so a pass that stops early, on Cancel or too
@@ -130,7 +130,7 @@ namespace JPEG_Manipulator
 								switch (secondchar){
 									case '0':	//Huffman Fram Header
 										//write out the header for the huffman table
-										int cc = 2;
+										int headerLength = 2;
 										byte[] HuffmanHeader = new byte[100];
 										//write out the Precision byte, and incriment the length byte
 										txtPrecision.Text = txtPrecision.Text.Trim();
@@ -142,8 +142,8 @@ namespace JPEG_Manipulator
 										}
 										headHi = txtPrecision.Text[0];
 										headLo = txtPrecision.Text[1];
-										HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-										cc++;
+										HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+										headerLength++;
 										Loading.UpdateAndIncrement();
 										this.Update();
 										//write out the number of lines byte, and incriment the length by 2
@@ -157,12 +157,12 @@ namespace JPEG_Manipulator
 										}
 										headHi = txtNumberHuffmanLines.Text[0];
 										headLo = txtNumberHuffmanLines.Text[1];
-										HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-										cc++;
+										HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+										headerLength++;
 										headHi = txtNumberHuffmanLines.Text[3];
 										headLo = txtNumberHuffmanLines.Text[4];
-										HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-										cc++;
+										HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+										headerLength++;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -176,12 +176,12 @@ namespace JPEG_Manipulator
 										}
 										headHi = txtNumberHuffmanSamples.Text[0];
 										headLo = txtNumberHuffmanSamples.Text[1];
-										HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-										cc++;
+										HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+										headerLength++;
 										headHi = txtNumberHuffmanSamples.Text[3];
 										headLo = txtNumberHuffmanSamples.Text[4];
-										HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-										cc++;
+										HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+										headerLength++;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -191,13 +191,13 @@ namespace JPEG_Manipulator
 											ShowWarning("The Number of Image Components will be calculated!\n", "Warning, image data altered!");
 											txtNumberImageComponents.Text = "00";
 										}
-										// The byte written here only holds the place. Index dd (cc
-										// - 1) is overwritten with the parsed component count ff
+										// The byte written here only holds the place. Index countIndex
+										// (headerLength - 1) is overwritten with componentCount
 										// once the component list has been read.
 										headHi = txtPrecision.Text[0];
 										headLo = txtPrecision.Text[1];
-										HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-										cc++;
+										HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+										headerLength++;
 										Loading.UpdateAndIncrement();
 										this.Update();
 										//write out tht components
@@ -206,45 +206,45 @@ namespace JPEG_Manipulator
 										// components are parsed from what follows. With no
 										// newline, the index runs past the end and the outer catch
 										// handles it.
-										string gg = txtComponents.Text;
-										while(gg[pos] != '\n')
+										string componentText = txtComponents.Text;
+										while(componentText[pos] != '\n')
 											pos++;
 										pos++;
-										gg = gg.Substring(pos, txtComponents.Text.Length - pos);
+										componentText = componentText.Substring(pos, txtComponents.Text.Length - pos);
 										pos = 0;
-										byte ff = 0;
-										// dd is the index of the component-count byte written just
+										byte componentCount = 0;
+										// countIndex is the index of the component-count byte written just
 										// above.
-										int dd = cc - 1;
-										bool ll = false; //lazy short circut bool method
+										int countIndex = headerLength - 1;
+										bool textEnded = false; // set when the text ends inside a component
 										// Each component yields three bytes. The first is two
 										// adjacent hex characters. The second may have its two
 										// digits split by spaces, commas, tabs or newlines. The
 										// third is two adjacent characters again.
-										while(pos < gg.Length){
+										while(pos < componentText.Length){
 											// This skips separators before the first byte of a
 											// component. If the text ends here, parsing stops
 											// without counting a partial component.
-											while((gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t') && pos < gg.Length){
+											while((componentText[pos] == ' ' || componentText[pos] == ',' || componentText[pos] == '\n' || componentText[pos] == '\t') && pos < componentText.Length){
 												pos++;
-												if(pos >= gg.Length){
-													ll = true;
+												if(pos >= componentText.Length){
+													textEnded = true;
 													break;
 												}
 											}
-											if(ll)
+											if(textEnded)
 												break;
-											headHi = gg[pos];
+											headHi = componentText[pos];
 											pos++;
-											headLo = gg[pos];
+											headLo = componentText[pos];
 											pos++;
-											HuffmanHeader[cc] = SetByteValue(headHi,headLo);
-											cc++;
+											HuffmanHeader[headerLength] = SetByteValue(headHi,headLo);
+											headerLength++;
 											//incriment passed spaces and commas
-											while(pos < gg.Length && (gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t')){
+											while(pos < componentText.Length && (componentText[pos] == ' ' || componentText[pos] == ',' || componentText[pos] == '\n' || componentText[pos] == '\t')){
 												pos++;
-												if(pos >= gg.Length){
-													ll = true;
+												if(pos >= componentText.Length){
+													textEnded = true;
 													break;
 												}
 											}
@@ -252,76 +252,76 @@ namespace JPEG_Manipulator
 											// is padded with '0', the component is counted, and
 											// parsing stops. For example, a trailing "1" becomes
 											// 0x10.
-											if(ll || pos >= gg.Length){
+											if(textEnded || pos >= componentText.Length){
 												headLo = '0';
-												HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-												cc++;
-												ff++;
+												HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+												headerLength++;
+												componentCount++;
 												Loading.UpdateAndIncrement();
 												this.Update();
 												break;
 											}
-											headHi = gg[pos];
+											headHi = componentText[pos];
 											pos++;
 											// Separators are allowed between the two digits of the
 											// middle byte.
-											while(pos < gg.Length && (gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t')){
+											while(pos < componentText.Length && (componentText[pos] == ' ' || componentText[pos] == ',' || componentText[pos] == '\n' || componentText[pos] == '\t')){
 												pos++;
-												if(pos >= gg.Length){
-													ll = true;
+												if(pos >= componentText.Length){
+													textEnded = true;
 													break;
 												}
 											}
-											if(ll || pos >= gg.Length){
+											if(textEnded || pos >= componentText.Length){
 												headLo = '0';
-												HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-												cc++;
-												ff++;
+												HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+												headerLength++;
+												componentCount++;
 												Loading.UpdateAndIncrement();
 												this.Update();
 												break;
 											}
-											headLo = gg[pos];
+											headLo = componentText[pos];
 											pos++;
-											HuffmanHeader[cc] = SetByteValue(headHi,headLo);
-											cc++;
-											while(pos < gg.Length && (gg[pos] == ' ' || gg[pos] == ',' || gg[pos] == '\n' || gg[pos] == '\t')){
+											HuffmanHeader[headerLength] = SetByteValue(headHi,headLo);
+											headerLength++;
+											while(pos < componentText.Length && (componentText[pos] == ' ' || componentText[pos] == ',' || componentText[pos] == '\n' || componentText[pos] == '\t')){
 												pos++;
-												if(pos >= gg.Length){
-													ll = true;
+												if(pos >= componentText.Length){
+													textEnded = true;
 													break;
 												}
 											}
-											if(ll || pos >= gg.Length){
+											if(textEnded || pos >= componentText.Length){
 												headLo = '0';
-												HuffmanHeader[cc] = SetByteValue(headHi, headLo);
-												cc++;
-												ff++;
+												HuffmanHeader[headerLength] = SetByteValue(headHi, headLo);
+												headerLength++;
+												componentCount++;
 												Loading.UpdateAndIncrement();
 												this.Update();
 												break;
 											}
-											headHi = gg[pos];
+											headHi = componentText[pos];
 											pos++;
-											headLo = gg[pos];
+											headLo = componentText[pos];
 											pos++;
-											HuffmanHeader[cc] = SetByteValue(headHi,headLo);
-											cc++;
+											HuffmanHeader[headerLength] = SetByteValue(headHi,headLo);
+											headerLength++;
 											Loading.UpdateAndIncrement();
 											this.Update();
-											ff++;
+											componentCount++;
 										}
 										// The count covers every component started, including one
 										// cut short by the end of the text.
-										HuffmanHeader[dd] = ff;
-										// cc counts every byte of this segment, including the two
+										HuffmanHeader[countIndex] = componentCount;
+										// headerLength counts every byte of this segment, including the two
 										// length bytes, and is written big-endian. Example:
 										// precision 1 + lines 2 + samples 2 + count 1 + three
-										// components of 3 bytes = 15 bytes, so cc = 17 and the
+										// components of 3 bytes = 15 bytes, so headerLength = 17 and the
 										// length bytes are 00 11.
-										HuffmanHeader[0] = (byte)((cc >> 8) % 256);
-										HuffmanHeader[1] = (byte)(cc % 256);
-										for(j = 0; j < cc; j++){
+										HuffmanHeader[0] = (byte)((headerLength >> 8) % 256);
+										HuffmanHeader[1] = (byte)(headerLength % 256);
+										for(j = 0; j < headerLength; j++){
 											NewData[ i] = HuffmanHeader[j];
 											i++;
 										}
@@ -371,232 +371,232 @@ namespace JPEG_Manipulator
 									i++;
 									i++;
 									//switch our header to write out
-									if(num1 == 0){
-										string temp = "";
-										num1++;
+									if(huffman == 0){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman1.Text.Length; ff++){
-											char tt = txtHuffman1.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman1.Text.Length; x++){
+											char digit = txtHuffman1.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
 										// An odd digit count gets a trailing '0' nibble, so "abc"
 										// is written as ab c0.
-										if(temp.Length%2 == 1)
-											temp += "0";
+										if(digits.Length%2 == 1)
+											digits += "0";
 										// The length is the body's byte count plus the two length
 										// bytes. Example: 10 hex digits gives 5 bytes, so the
 										// length is 7 and is written as 00 07.
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
 										// The length is stored high byte first. Any bits above 16
 										// are dropped.
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 1){
-										string temp = "";
-										num1++;
+									else if(huffman == 1){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman2.Text.Length; ff++){
-											char tt = txtHuffman2.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman2.Text.Length; x++){
+											char digit = txtHuffman2.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 2){
-										string temp = "";
-										num1++;
+									else if(huffman == 2){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman3.Text.Length; ff++){
-											char tt = txtHuffman3.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman3.Text.Length; x++){
+											char digit = txtHuffman3.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 3){
-										string temp = "";
-										num1++;
+									else if(huffman == 3){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman4.Text.Length; ff++){
-											char tt = txtHuffman4.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman4.Text.Length; x++){
+											char digit = txtHuffman4.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 4){
-										string temp = "";
-										num1++;
+									else if(huffman == 4){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman5.Text.Length; ff++){
-											char tt = txtHuffman5.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman5.Text.Length; x++){
+											char digit = txtHuffman5.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 5){
-										string temp = "";
-										num1++;
+									else if(huffman == 5){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman6.Text.Length; ff++){
-											char tt = txtHuffman6.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman6.Text.Length; x++){
+											char digit = txtHuffman6.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 6){
-										string temp = "";
-										num1++;
+									else if(huffman == 6){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman7.Text.Length; ff++){
-											char tt = txtHuffman7.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman7.Text.Length; x++){
+											char digit = txtHuffman7.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
 										}
 									}
-									else if(num1 == 7){
-										string temp = "";
-										num1++;
+									else if(huffman == 7){
+										string digits = "";
+										huffman++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHuffman8.Text.Length; ff++){
-											char tt = txtHuffman8.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										for(int x = 0; x < txtHuffman8.Text.Length; x++){
+											char digit = txtHuffman8.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										if(digits.Length%2 == 1)
+											digits += "0";
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
@@ -638,15 +638,15 @@ namespace JPEG_Manipulator
 										// at, and non-hex ones are skipped. If fewer than four
 										// digits are found, "0000" is appended, and only the first
 										// four digits are written.
-										for(int ff = 0; ff < txtRestartMod8.Text.Length; ff+=3){
-											char tt = txtRestartMod8.Text[ff];
-											if(IsValidHex(tt))
-												holder += tt.ToString();
+										for(int x = 0; x < txtRestartMod8.Text.Length; x+=3){
+											char digit = txtRestartMod8.Text[x];
+											if(IsValidHex(digit))
+												holder += digit.ToString();
 										}
 										if(holder.Length < 4)
 											holder += "0000";
-										for(int ff = 0; ff < 4; ff+=2){
-											NewData[ i] = SetByteValue(holder[ff], holder[ff+1]);
+										for(int x = 0; x < 4; x+=2){
+											NewData[ i] = SetByteValue(holder[x], holder[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
@@ -666,28 +666,28 @@ namespace JPEG_Manipulator
 										i++;
 										i++;
 										//only get the numbers in the string
-										string temp = "";
-										for(int ff = 0; ff < txtScanHeader.Text.Length; ff++){
-											char tt = txtScanHeader.Text[ff];
-											if(IsValidHex(tt))
-												temp += tt.ToString();
+										string digits = "";
+										for(int x = 0; x < txtScanHeader.Text.Length; x++){
+											char digit = txtScanHeader.Text[x];
+											if(IsValidHex(digit))
+												digits += digit.ToString();
 										}
-										if(temp.Length%2 == 1)
-											temp += "0";
+										if(digits.Length%2 == 1)
+											digits += "0";
 										// The length covers only the scan header bytes, not the
 										// encoded data written after it.
-										int tempLen = (temp.Length+4) / 2;
-										lenLo = (byte)(tempLen % 256);
-										tempLen = (tempLen >> 8);
-										lenHi = (byte)(tempLen % 256);
+										int length = (digits.Length+4) / 2;
+										lenLo = (byte)(length % 256);
+										length = (length >> 8);
+										lenHi = (byte)(length % 256);
 										NewData[offset] = lenHi;
 										offset++;
 										NewData[offset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp[ff], temp[ff+1]);
+										for(int x = 0; x < digits.Length; x+=2){
+											NewData[ i] = SetByteValue(digits[x], digits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
@@ -700,8 +700,8 @@ namespace JPEG_Manipulator
 										// EncodedData is read as pairs of hex characters, one byte
 										// per pair. Cancel is checked on every byte because this
 										// part can be large.
-										for(int ff = 0; ff < EncodedData.Length; ff+=2){
-											NewData[ i] = SetByteValue(EncodedData[ff], EncodedData[ff+1]);
+										for(int x = 0; x < EncodedData.Length; x+=2){
+											NewData[ i] = SetByteValue(EncodedData[x], EncodedData[x+1]);
 											i++;
 											//dang, there could be alot of encoded data
 											if(Loading.Canceled){
@@ -714,8 +714,8 @@ namespace JPEG_Manipulator
 										break;
 									case 'b':
 										//define Q marker ffdb
-										int offset1 = i;
-										string temp1 = "";
+										int tableOffset = i;
+										string tableDigits = "";
 										if(Loading.Canceled){
 											Loading.Dispose();
 											return false;
@@ -736,34 +736,34 @@ namespace JPEG_Manipulator
 											firstchar = txtQuantizerTableNum1.Text[0];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											firstchar = txtQuantizerTableNum1.Text[1];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											//only get the numbers in the string
-											for(int ff = 0; ff < txtQuantizer1.Text.Length; ff++){
-												firstchar = txtQuantizer1.Text[ff];
+											for(int x = 0; x < txtQuantizer1.Text.Length; x++){
+												firstchar = txtQuantizer1.Text[x];
 												if(IsValidHex(firstchar))
-													temp1 += firstchar.ToString();
+													tableDigits += firstchar.ToString();
 											}
-											if(temp1.Length%2 == 1)
-												temp1 += "0";
+											if(tableDigits.Length%2 == 1)
+												tableDigits += "0";
 											// The length includes the table-number byte. Example:
 											// "00" plus 128 table digits gives 65 bytes, so the
 											// length is 67, written as 00 43.
-											int tempLen1 = (temp1.Length+4) / 2;
-											lenLo = (byte)(tempLen1 % 256);
-											tempLen1 = (tempLen1 >> 8);
-											lenHi = (byte)(tempLen1 % 256);
-											NewData[offset1] = lenHi;
-											offset1++;
-											NewData[offset1] = lenLo;
+											int tableLength = (tableDigits.Length+4) / 2;
+											lenLo = (byte)(tableLength % 256);
+											tableLength = (tableLength >> 8);
+											lenHi = (byte)(tableLength % 256);
+											NewData[tableOffset] = lenHi;
+											tableOffset++;
+											NewData[tableOffset] = lenLo;
 											Loading.UpdateAndIncrement();
 											Loading.UpdateAndIncrement();
 											this.Update();
-											for(int ff = 0; ff < temp1.Length; ff+=2){
-												NewData[ i] = SetByteValue(temp1[ff], temp1[ff+1]);
+											for(int x = 0; x < tableDigits.Length; x+=2){
+												NewData[ i] = SetByteValue(tableDigits[x], tableDigits[x+1]);
 												i++;
 												Loading.UpdateAndIncrement();
 												this.Update();
@@ -776,31 +776,31 @@ namespace JPEG_Manipulator
 											firstchar = txtQuantizerTableNum2.Text[0];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											firstchar = txtQuantizerTableNum2.Text[1];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											//only get the numbers in the string
-											for(int ff = 0; ff < txtQuantizer2.Text.Length; ff++){
-												firstchar = txtQuantizer2.Text[ff];
+											for(int x = 0; x < txtQuantizer2.Text.Length; x++){
+												firstchar = txtQuantizer2.Text[x];
 												if(IsValidHex(firstchar))
-													temp1 += firstchar.ToString();
+													tableDigits += firstchar.ToString();
 											}
-											if(temp1.Length%2 == 1)
-												temp1 += "0";
-											int tempLen1 = (temp1.Length+4) / 2;
-											lenLo = (byte)(tempLen1 % 256);
-											tempLen1 = (tempLen1 >> 8);
-											lenHi = (byte)(tempLen1 % 256);
-											NewData[offset1] = lenHi;
-											offset1++;
-											NewData[offset1] = lenLo;
+											if(tableDigits.Length%2 == 1)
+												tableDigits += "0";
+											int tableLength = (tableDigits.Length+4) / 2;
+											lenLo = (byte)(tableLength % 256);
+											tableLength = (tableLength >> 8);
+											lenHi = (byte)(tableLength % 256);
+											NewData[tableOffset] = lenHi;
+											tableOffset++;
+											NewData[tableOffset] = lenLo;
 											Loading.UpdateAndIncrement();
 											Loading.UpdateAndIncrement();
 											this.Update();
-											for(int ff = 0; ff < temp1.Length; ff+=2){
-												NewData[ i] = SetByteValue(temp1[ff], temp1[ff+1]);
+											for(int x = 0; x < tableDigits.Length; x+=2){
+												NewData[ i] = SetByteValue(tableDigits[x], tableDigits[x+1]);
 												i++;
 												Loading.UpdateAndIncrement();
 												this.Update();
@@ -813,31 +813,31 @@ namespace JPEG_Manipulator
 											firstchar = txtQuantizerTableNum3.Text[0];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											firstchar = txtQuantizerTableNum3.Text[1];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											//only get the numbers in the string
-											for(int ff = 0; ff < txtQuantizer3.Text.Length; ff++){
-												firstchar = txtQuantizer3.Text[ff];
+											for(int x = 0; x < txtQuantizer3.Text.Length; x++){
+												firstchar = txtQuantizer3.Text[x];
 												if(IsValidHex(firstchar))
-													temp1 += firstchar.ToString();
+													tableDigits += firstchar.ToString();
 											}
-											if(temp1.Length%2 == 1)
-												temp1 += "0";
-											int tempLen1 = (temp1.Length+4) / 2;
-											lenLo = (byte)(tempLen1 % 256);
-											tempLen1 = (tempLen1 >> 8);
-											lenHi = (byte)(tempLen1 % 256);
-											NewData[offset1] = lenHi;
-											offset1++;
-											NewData[offset1] = lenLo;
+											if(tableDigits.Length%2 == 1)
+												tableDigits += "0";
+											int tableLength = (tableDigits.Length+4) / 2;
+											lenLo = (byte)(tableLength % 256);
+											tableLength = (tableLength >> 8);
+											lenHi = (byte)(tableLength % 256);
+											NewData[tableOffset] = lenHi;
+											tableOffset++;
+											NewData[tableOffset] = lenLo;
 											Loading.UpdateAndIncrement();
 											Loading.UpdateAndIncrement();
 											this.Update();
-											for(int ff = 0; ff < temp1.Length; ff+=2){
-												NewData[ i] = SetByteValue(temp1[ff], temp1[ff+1]);
+											for(int x = 0; x < tableDigits.Length; x+=2){
+												NewData[ i] = SetByteValue(tableDigits[x], tableDigits[x+1]);
 												i++;
 												Loading.UpdateAndIncrement();
 												this.Update();
@@ -850,31 +850,31 @@ namespace JPEG_Manipulator
 											firstchar = txtQuantizerTableNum4.Text[0];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											firstchar = txtQuantizerTableNum4.Text[1];
 											if(!IsValidHex(firstchar))
 												firstchar = '0';
-											temp1 += firstchar;
+											tableDigits += firstchar;
 											//only get the numbers in the string
-											for(int ff = 0; ff < txtQuantizer4.Text.Length; ff++){
-												firstchar = txtQuantizer4.Text[ff];
+											for(int x = 0; x < txtQuantizer4.Text.Length; x++){
+												firstchar = txtQuantizer4.Text[x];
 												if(IsValidHex(firstchar))
-													temp1 += firstchar.ToString();
+													tableDigits += firstchar.ToString();
 											}
-											if(temp1.Length%2 == 1)
-												temp1 += "0";
-											int tempLen1 = (temp1.Length+4) / 2;
-											lenLo = (byte)(tempLen1 % 256);
-											tempLen1 = (tempLen1 >> 8);
-											lenHi = (byte)(tempLen1 % 256);
-											NewData[offset1] = lenHi;
-											offset1++;
-											NewData[offset1] = lenLo;
+											if(tableDigits.Length%2 == 1)
+												tableDigits += "0";
+											int tableLength = (tableDigits.Length+4) / 2;
+											lenLo = (byte)(tableLength % 256);
+											tableLength = (tableLength >> 8);
+											lenHi = (byte)(tableLength % 256);
+											NewData[tableOffset] = lenHi;
+											tableOffset++;
+											NewData[tableOffset] = lenLo;
 											Loading.UpdateAndIncrement();
 											Loading.UpdateAndIncrement();
 											this.Update();
-											for(int ff = 0; ff < temp1.Length; ff+=2){
-												NewData[ i] = SetByteValue(temp1[ff], temp1[ff+1]);
+											for(int x = 0; x < tableDigits.Length; x+=2){
+												NewData[ i] = SetByteValue(tableDigits[x], tableDigits[x+1]);
 												i++;
 												Loading.UpdateAndIncrement();
 												this.Update();
@@ -945,8 +945,8 @@ namespace JPEG_Manipulator
 										break;
 									case 'e':
 										//marker is ffde
-										int offset3 = i;
-										string temp3= "";
+										int progressionOffset = i;
+										string progressionDigits= "";
 										if(Loading.Canceled){
 											Loading.Dispose();
 											return false;
@@ -954,25 +954,25 @@ namespace JPEG_Manipulator
 										i++;
 										i++;
 										//only get the numbers in the string
-										for(int ff = 0; ff < txtHierarchial.Text.Length; ff++){
-											char tt = txtHierarchial.Text[ff];
-											if(IsValidHex(tt))
-												temp3 += tt.ToString();
+										for(int x = 0; x < txtHierarchial.Text.Length; x++){
+											char digit = txtHierarchial.Text[x];
+											if(IsValidHex(digit))
+												progressionDigits += digit.ToString();
 										}
-										if(temp3.Length%2 == 1)
-											temp3 += "0";
-										int tempLen3 = (temp3.Length+4) / 2;
-										lenLo = (byte)(tempLen3 % 256);
-										tempLen3 = (tempLen3 >> 8);
-										lenHi = (byte)(tempLen3 % 256);
-										NewData[offset3] = lenHi;
-										offset3++;
-										NewData[offset3] = lenLo;
+										if(progressionDigits.Length%2 == 1)
+											progressionDigits += "0";
+										int progressionLength = (progressionDigits.Length+4) / 2;
+										lenLo = (byte)(progressionLength % 256);
+										progressionLength = (progressionLength >> 8);
+										lenHi = (byte)(progressionLength % 256);
+										NewData[progressionOffset] = lenHi;
+										progressionOffset++;
+										NewData[progressionOffset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < temp3.Length; ff+=2){
-											NewData[ i] = SetByteValue(temp3[ff], temp3[ff+1]);
+										for(int x = 0; x < progressionDigits.Length; x+=2){
+											NewData[ i] = SetByteValue(progressionDigits[x], progressionDigits[x+1]);
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
@@ -1010,8 +1010,8 @@ namespace JPEG_Manipulator
 								break;
 							case 'e':
 								//Application data
-								int offsetFFEbyte = i;
-								string tempffe = "";
+								int appOffset = i;
+								string appDigits = "";
 								if(Loading.Canceled){
 									Loading.Dispose();
 									return false;
@@ -1022,25 +1022,25 @@ namespace JPEG_Manipulator
 								if(appdata == 0){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData1.Text.Length; ff++){
-										char tt = txtApplicationData1.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData1.Text.Length; x++){
+										char digit = txtApplicationData1.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1049,25 +1049,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 1){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData2.Text.Length; ff++){
-										char tt = txtApplicationData2.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData2.Text.Length; x++){
+										char digit = txtApplicationData2.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1076,25 +1076,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 2){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData3.Text.Length; ff++){
-										char tt = txtApplicationData3.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData3.Text.Length; x++){
+										char digit = txtApplicationData3.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1103,25 +1103,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 3){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData4.Text.Length; ff++){
-										char tt = txtApplicationData4.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData4.Text.Length; x++){
+										char digit = txtApplicationData4.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1130,25 +1130,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 4){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData5.Text.Length; ff++){
-										char tt = txtApplicationData5.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData5.Text.Length; x++){
+										char digit = txtApplicationData5.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1157,25 +1157,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 5){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData6.Text.Length; ff++){
-										char tt = txtApplicationData6.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData6.Text.Length; x++){
+										char digit = txtApplicationData6.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1184,25 +1184,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 6){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData7.Text.Length; ff++){
-										char tt = txtApplicationData7.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData7.Text.Length; x++){
+										char digit = txtApplicationData7.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1211,25 +1211,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 7){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData8.Text.Length; ff++){
-										char tt = txtApplicationData8.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData8.Text.Length; x++){
+										char digit = txtApplicationData8.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1238,25 +1238,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 8){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData9.Text.Length; ff++){
-										char tt = txtApplicationData9.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData9.Text.Length; x++){
+										char digit = txtApplicationData9.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1265,25 +1265,25 @@ namespace JPEG_Manipulator
 								else if(appdata == 9){
 									appdata++;
 									//only get the numbers in the string
-									for(int ff = 0; ff < txtApplicationData10.Text.Length; ff++){
-										char tt = txtApplicationData10.Text[ff];
-										if(IsValidHex(tt))
-											tempffe += tt.ToString();
+									for(int x = 0; x < txtApplicationData10.Text.Length; x++){
+										char digit = txtApplicationData10.Text[x];
+										if(IsValidHex(digit))
+											appDigits += digit.ToString();
 									}
-									if(tempffe.Length%2 == 1)
-										tempffe += "0";
-									int tempLenffe = (tempffe.Length+4) / 2;
-									lenLo = (byte)(tempLenffe % 256);
-									tempLenffe = (tempLenffe >> 8);
-									lenHi = (byte)(tempLenffe % 256);
-									NewData[offsetFFEbyte] = lenHi;
-									offsetFFEbyte++;
-									NewData[offsetFFEbyte] = lenLo;
+									if(appDigits.Length%2 == 1)
+										appDigits += "0";
+									int appLength = (appDigits.Length+4) / 2;
+									lenLo = (byte)(appLength % 256);
+									appLength = (appLength >> 8);
+									lenHi = (byte)(appLength % 256);
+									NewData[appOffset] = lenHi;
+									appOffset++;
+									NewData[appOffset] = lenLo;
 									Loading.UpdateAndIncrement();
 									Loading.UpdateAndIncrement();
 									this.Update();
-									for(int ff = 0; ff < tempffe.Length; ff+=2){
-										NewData[ i] = SetByteValue(tempffe[ff], tempffe[ff+1]);
+									for(int x = 0; x < appDigits.Length; x+=2){
+										NewData[ i] = SetByteValue(appDigits[x], appDigits[x+1]);
 										i++;
 										Loading.UpdateAndIncrement();
 										this.Update();
@@ -1319,8 +1319,8 @@ namespace JPEG_Manipulator
 										break;
 									case 'e':
 										//marker is fffe
-										int offsetComment = i;
-										string tempComment = "";
+										int commentOffset = i;
+										string commentText = "";
 										if(Loading.Canceled){
 											Loading.Dispose();
 											return false;
@@ -1328,27 +1328,27 @@ namespace JPEG_Manipulator
 										i++;
 										i++;
 										//write out all the characters to the file
-										for(int ff = 0; ff < txtComments.Text.Length; ff++){
-											tempComment += txtComments.Text[ff].ToString();
+										for(int x = 0; x < txtComments.Text.Length; x++){
+											commentText += txtComments.Text[x].ToString();
 										}
 										// The length is the character count plus the two length
 										// bytes. Example: "Hi" gives a length of 4, written as 00
 										// 04.
-										int tempLenffe = tempComment.Length + 2;
-										lenLo = (byte)(tempLenffe % 256);
-										tempLenffe = (tempLenffe >> 8);
-										lenHi = (byte)(tempLenffe % 256);
-										NewData[offsetComment] = lenHi;
-										offsetComment++;
-										NewData[offsetComment] = lenLo;
+										int commentLength = commentText.Length + 2;
+										lenLo = (byte)(commentLength % 256);
+										commentLength = (commentLength >> 8);
+										lenHi = (byte)(commentLength % 256);
+										NewData[commentOffset] = lenHi;
+										commentOffset++;
+										NewData[commentOffset] = lenLo;
 										Loading.UpdateAndIncrement();
 										Loading.UpdateAndIncrement();
 										this.Update();
-										for(int ff = 0; ff < tempComment.Length; ff++){
+										for(int x = 0; x < commentText.Length; x++){
 											// The cast keeps only the low 8 bits of each
 											// character, so characters above 0xFF lose their high
 											// byte.
-											NewData[ i] = (byte)tempComment[ff];
+											NewData[ i] = (byte)commentText[x];
 											i++;
 											Loading.UpdateAndIncrement();
 											this.Update();
