@@ -148,8 +148,8 @@ namespace JPEG_Manipulator
             {
                 // These are only overwritten by SetCharValues; the initial 'X' is never appended
                 // because every loop pass sets both before use.
-                char LocalChar1 = 'X';
-                char LocalChar2 = 'X';
+                char HighChar = 'X';
+                char LowChar = 'X';
                 //Just in case it exists
                 if (this.OriginalFile != null)
                     this.OriginalFile.Close();
@@ -180,9 +180,9 @@ namespace JPEG_Manipulator
 
                     // Each byte contributes exactly two characters, so the text length is always
                     // twice FileSize.
-                    this.SetCharValues(this.Value, ref LocalChar1, ref LocalChar2);
-                    this.OriginalDataStream.Append(LocalChar1);
-                    this.OriginalDataStream.Append(LocalChar2);
+                    this.SetCharValues(this.Value, ref HighChar, ref LowChar);
+                    this.OriginalDataStream.Append(HighChar);
+                    this.OriginalDataStream.Append(LowChar);
                 }
                 // Release the file now that it has been read into memory
                 this.OriginalFile.Close();

@@ -26,7 +26,7 @@ namespace JPEG_Manipulator
             // Cleared by the ffc0 and ffc8 cases so that the shared length-and-payload read after
             // the inner switch is skipped for them. It is reset to true in the else branch, so it
             // only affects one marker.
-            bool continue1 = true;
+            bool readTable = true;
             int size = HexChars.Length;
 
             int i = 0;
@@ -170,7 +170,7 @@ namespace JPEG_Manipulator
                             case '0': // baseline DCT
                                 // ffc0 reads its own length and fields here, so the shared read
                                 // after the switch must be skipped for it.
-                                continue1 = false;
+                                readTable = false;
                                 txtStartHuffman.Text = "ffc0";
                                 //Read in marker size...
                                 a = HexChars[i];
@@ -435,7 +435,7 @@ namespace JPEG_Manipulator
                                         lblHuffmanMarker8.Text = "ffc7";
                              break;
 
-                         // ffc8 has no length read here and sets continue1 to false, so the shared
+                         // ffc8 has no length read here and sets readTable to false, so the shared
                          // read below skips it. Following bytes are then scanned as ordinary
                          // pairs.
                          case '8': // reserved for JPEG extensions
@@ -445,7 +445,7 @@ namespace JPEG_Manipulator
                                     txtError.Text +="\nPossible Error: Reserved For JPEG Extensions Marker Found!! " + 
                                                         "\n\t-- Marker FFCD was found at byte index: " + ( i - 4 );
                                     txtError.Update();
-                                    continue1 = false;
+                                    readTable = false;
                                      break;
                          case '9': // extended sequential arithmetic
 
@@ -596,7 +596,7 @@ namespace JPEG_Manipulator
                         }//Switch HuffmanCoding
                         // Shared tail for ffc1-ffc7 and ffc9-ffcf: read the two-byte length, then
                         // copy the payload into the first empty Huffman box.
-                        if(continue1)
+                        if(readTable)
                         {
                                 a = HexChars[i];
                                 i++;
@@ -761,9 +761,9 @@ namespace JPEG_Manipulator
                                 // With all eight boxes full, the payload is stepped over.
                                 else
                                     i += FrameSize * 2;
-                            }//if continue1 == true
+                            }//if readTable == true
                             else
-                                continue1 = true;
+                                readTable = true;
 						 break;
 
                      case 'd':
@@ -795,23 +795,23 @@ namespace JPEG_Manipulator
                           // there.
                           case 'a':
 
-                                    char temp1,temp2;
+                                    char hi,lo;
 
                                     //Start the Reading of the Scan Header....
-                                    temp1 = HexChars[i];
+                                    hi = HexChars[i];
                                     i++;
-                                    temp2 = HexChars[i];
+                                    lo = HexChars[i];
                                     i++;
 
-                                    FrameSize = SetByteValue(temp1,temp2); //Reads in First byte size 2 Bytes
+                                    FrameSize = SetByteValue(hi,lo); //Reads in First byte size 2 Bytes
                                     FrameSize <<= 8;
 
-                                    temp1 = HexChars[i];
+                                    hi = HexChars[i];
                                     i++;
-                                    temp2 = HexChars[i];
+                                    lo = HexChars[i];
                                     i++;
 
-                                    FrameSize += SetByteValue(temp1,temp2); //Overall ByteSize for Header...
+                                    FrameSize += SetByteValue(hi,lo); //Overall ByteSize for Header...
 
                                     // Kept as the full value from the file, including its own two
                                     // length bytes, before the subtraction below.
@@ -826,12 +826,12 @@ namespace JPEG_Manipulator
                                     int j = 0;
                                     while (j < FrameSize)
                                     {
-                                        temp1 = HexChars[i];
+                                        hi = HexChars[i];
                                         i++;
-                                        temp2 = HexChars[i];
+                                        lo = HexChars[i];
                                         i++;
                                 
-                                        this.txtScanHeader.Text += temp1 +""+ temp2+" ";
+                                        this.txtScanHeader.Text += hi +""+ lo+" ";
 
                                         j++;
                                     }
@@ -846,13 +846,13 @@ namespace JPEG_Manipulator
                                     this.Update();
 
                                     // Leaves out the last four characters (two bytes) of the text,
-                                    // which are expected to be the ffd9 end marker. temp is a
-                                    // field, not a local, so this value outlives the method.
-                                    temp = size-(i+4);
+                                    // which are expected to be the ffd9 end marker. EncodedDataLength
+                                    // is a field, not a local, so this value outlives the method.
+                                    EncodedDataLength = size-(i+4);
 
                                     // Insert at 0 into EncodedData, which was emptied at the
                                     // start, so it holds just this slice.
-                                    EncodedData.Insert(0,HexChars.ToString().Substring(i,temp));
+                                    EncodedData.Insert(0,HexChars.ToString().Substring(i,EncodedDataLength));
 
                                     Loading.LoadProgressValue += EncodedData.Length - 2;
                                     Loading.UpdateAndIncrement();
@@ -865,17 +865,17 @@ namespace JPEG_Manipulator
                                     // The text box shows at most 10240 characters (5120 bytes) so
                                     // a large scan does not slow the form. The full data stays in
                                     // EncodedData.
-                                    int temp3 = 10240;
+                                    int shownLength = 10240;
 
-                                    if(EncodedData.Length < temp3)
+                                    if(EncodedData.Length < shownLength)
                                         txtEncodedData.Text = EncodedData.ToString();
                                     else
-                                        txtEncodedData.Text = EncodedData.ToString().Substring(0,temp3);
+                                        txtEncodedData.Text = EncodedData.ToString().Substring(0,shownLength);
 
                                     // Moves i to the start of the trailing four characters. The
                                     // next loop pass reads them as ff then d9 and ends the loop
                                     // through the end-of-image check.
-                                    i += temp;
+                                    i += EncodedDataLength;
 
                                     txtEncodedData.Update();
 

@@ -126,7 +126,7 @@ namespace JPEG_Manipulator
 		Queue FileOrder;
 
 			//counters use throughout the program
-		int Count, Temp, Value, High, Low, temp;
+		int Count, Temp, Value, High, Low, EncodedDataLength;
 
 					//jpeg strings
 		string OriginalEncodedData;					//original encryped data
