@@ -108,14 +108,14 @@ namespace JPEG_Manipulator
 						// The whole path is lowercased, so the new name is lowercase too. The
 						// counter goes before the extension, such as ".jpg" or ".jpeg".
 						ManipulatedFileName = ManipulatedFileName.ToLower();
-						Count = ManipulatedFileName.Length - Path.GetExtension(ManipulatedFileName).Length;
+						CounterIndex = ManipulatedFileName.Length - Path.GetExtension(ManipulatedFileName).Length;
 						
 						//check for files that exist so we don't overwrite the new modification data
-						ManipulatedFileName = ManipulatedFileName.Insert(Count,"_changed0");
+						ManipulatedFileName = ManipulatedFileName.Insert(CounterIndex,"_changed0");
 
 						// The counter starts at 0 because the suffix inserted above always ends in
 						// "_changed0".
-						Temp=0;
+						Counter=0;
 						// Rename until the name is free so an earlier modification is never
 						// overwritten. For example "c:\pics\a.jpg" becomes
 						// "c:\pics\a_changed0.jpg", then "a_changed1.jpg" if that exists. Going
@@ -125,10 +125,10 @@ namespace JPEG_Manipulator
 						{
 							// The search, from the end, is for the current counter followed by
 							// the extension, so it finds the digits just inserted before it.
-							Count = ManipulatedFileName.LastIndexOf(Temp.ToString()+Path.GetExtension(ManipulatedFileName));
-							ManipulatedFileName = ManipulatedFileName.Remove(Count,Temp.ToString().Length);
-							Temp++;
-							ManipulatedFileName = ManipulatedFileName.Insert(Count,Temp.ToString());
+							CounterIndex = ManipulatedFileName.LastIndexOf(Counter.ToString()+Path.GetExtension(ManipulatedFileName));
+							ManipulatedFileName = ManipulatedFileName.Remove(CounterIndex,Counter.ToString().Length);
+							Counter++;
+							ManipulatedFileName = ManipulatedFileName.Insert(CounterIndex,Counter.ToString());
 						}
 						
 						txtManipulatedFile.Text = ManipulatedFileName;

@@ -126,7 +126,7 @@ namespace JPEG_Manipulator
 		Queue FileOrder;
 
 			//counters use throughout the program
-		int Count, Temp, Value, High, Low, EncodedDataLength;
+		int CounterIndex, Counter, Value, High, Low, EncodedDataLength;
 
 					//jpeg strings
 		string OriginalEncodedData;					//original encryped data
@@ -512,13 +512,13 @@ namespace JPEG_Manipulator
 				// Example: "C:\Pics\Cat.JPG" becomes "c:\pics\cat_changed0.jpg".
 				ManipulatedFileName = ManipulatedFileName.ToLower();
 
-				Count = ManipulatedFileName.Length - Path.GetExtension(ManipulatedFileName).Length;
+				CounterIndex = ManipulatedFileName.Length - Path.GetExtension(ManipulatedFileName).Length;
 
 				// The counter starts at 0 and sits directly before the extension, which is what
 				// the loop below searches for.
-				ManipulatedFileName = ManipulatedFileName.Insert(Count, "_changed" + 0);
+				ManipulatedFileName = ManipulatedFileName.Insert(CounterIndex, "_changed0");
 
-				Temp = 0;
+				Counter = 0;
 			
 				// The loop steps the trailing counter until no file of that name exists. Example:
 				// "cat_changed0.jpg" becomes "cat_changed1.jpg", and so on. When 9 becomes 10, one
@@ -528,10 +528,10 @@ namespace JPEG_Manipulator
 				{
 					// The search string is the current counter plus the extension, searched from
 					// the end, so it finds the number just written and not an earlier one in the path.
-					Count = ManipulatedFileName.LastIndexOf(Temp + Path.GetExtension(ManipulatedFileName));
-					ManipulatedFileName = ManipulatedFileName.Remove(Count, Temp.ToString().Length);
-					Temp++;
-					ManipulatedFileName = ManipulatedFileName.Insert(Count, Temp.ToString());
+					CounterIndex = ManipulatedFileName.LastIndexOf(Counter + Path.GetExtension(ManipulatedFileName));
+					ManipulatedFileName = ManipulatedFileName.Remove(CounterIndex, Counter.ToString().Length);
+					Counter++;
+					ManipulatedFileName = ManipulatedFileName.Insert(CounterIndex, Counter.ToString());
 				}
 
 				// This assignment raises TextChanged again. The generated name now differs from
