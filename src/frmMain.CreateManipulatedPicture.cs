@@ -213,8 +213,8 @@ namespace JPEG_Manipulator
 										componentText = componentText.Substring(pos, txtComponents.Text.Length - pos);
 										pos = 0;
 										byte componentCount = 0;
-										// countIndex is the index of the component-count byte written just
-										// above.
+										// countIndex is the index of the component-count byte written
+										// just above.
 										int countIndex = headerLength - 1;
 										bool textEnded = false; // set when the text ends inside a component
 										// Each component yields three bytes. The first is two
