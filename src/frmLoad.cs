@@ -94,13 +94,24 @@ namespace JPEG_Manipulator
 		}
 
 		/// <summary>
+		/// Time since the window last handled its events; null before the first step.
+		/// </summary>
+		private System.Diagnostics.Stopwatch sinceEvents;
+
+		/// <summary>
 		/// Moves one step and lets the window handle its events, so Cancel can be pressed. Returns
 		/// false once Cancel was pressed.
 		/// </summary>
 		public bool UpdateAndIncrement()
 		{
 			prgLoading.PerformStep();
-			Application.DoEvents();
+			// Handling the events costs far more than a step, so it is done on the first step and
+			// then only once some tens of milliseconds have passed.
+			if(sinceEvents == null || sinceEvents.ElapsedMilliseconds >= 40)
+			{
+				Application.DoEvents();
+				sinceEvents = System.Diagnostics.Stopwatch.StartNew();
+			}
 			return !Canceled;
 		}
 
